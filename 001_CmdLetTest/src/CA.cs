@@ -1,0 +1,66 @@
+using System;
+using System.Web;
+using System.Web.Services;
+using System.Management;
+using System.Management.Automation;
+
+/// <summary>
+/// Plain holder for one authority entry; every property is a string with no checks, so null or
+/// empty values pass through unchanged to whatever reads them.
+/// </summary>
+class CA
+{
+    string _ObjectName;  
+    string _State;
+    string _type;
+    string _CMName;
+
+    public string ObjectName
+    {
+        get
+        {
+            return _ObjectName;
+        }
+        set
+        {
+            _ObjectName = value;
+        }
+    }
+
+    public string State
+    {
+        get
+        {
+            return _State;
+        }
+        set
+        {
+            _State = value;
+        }
+    }
+    /// <summary>
+    /// Type is backed by _type, not _Type, unlike its sibling properties.
+    /// </summary>
+    public string Type
+    {
+        get
+        {
+            return _type;
+        }
+        set
+        {
+            _type = value;
+        }
+    }
+    public string CMName
+    {
+        get
+        {
+            return _CMName;
+        }
+        set
+        {
+            _CMName = value;
+        }
+    }
+}
