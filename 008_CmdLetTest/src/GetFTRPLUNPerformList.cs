@@ -2,328 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Management.Automation;
 using System.Xml;
-
-/// <summary>
-/// Carries one tiered pool's settings as read from the XML service. The namespace must match the
-/// service's schema exactly, or the serializer binds no elements and every member keeps its
-/// default.
-/// </summary>
-[System.SerializableAttribute()]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://configuration.bean.edms.storagesystem.fujitsu.com/xsd")]
-public class FlexibleTierPoolConfig {
-    
-    private int attentionThreadshouldField;
-    
-    private bool attentionThreadshouldFieldSpecified;
-
-    private string nameField;
-
-    private int numberField;
-
-    private bool numberFieldSpecified;
-
-    private string operatingStatusField;
-
-    private string statusField;
-
-    private long totalCapacityField;
-
-    private bool totalCapacityFieldSpecified;
-
-    private long usedCapacityField;
-
-    private bool usedCapacityFieldSpecified;
-
-    private int warningThreadshouldField;
-
-    private bool warningThreadshouldFieldSpecified;
-
-    /// <summary>
-    /// Property names double as XML element names, so the spelling "Threadshould" must match the
-    /// service; renaming it silently leaves the value at 0.
-    /// </summary>
-    public int attentionThreadshould {
-        get {
-            return this.attentionThreadshouldField;
-        }
-        set {
-            this.attentionThreadshouldField = value;
-        }
-    }
-    
-    /// <summary>
-    /// The serializer sets this to true only when the element was present, because an absent int
-    /// and a sent 0 both read as 0. When serializing, false omits the element altogether. Check it
-    /// before trusting the value.
-    /// </summary>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool attentionThreadshouldSpecified {
-        get {
-            return this.attentionThreadshouldFieldSpecified;
-        }
-        set {
-            this.attentionThreadshouldFieldSpecified = value;
-        }
-    }
-
-    /// <summary>
-    /// A null name is written as an element marked xsi:nil, not left out, and an element marked nil
-    /// reads back as null.
-    /// </summary>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string name {
-        get {
-            return this.nameField;
-        }
-        set {
-            this.nameField = value;
-        }
-    }
-
-    /// <summary>
-    /// Read numberSpecified before using this, since 0 is also what a missing element yields.
-    /// </summary>
-    public int number {
-        get {
-            return this.numberField;
-        }
-        set {
-            this.numberField = value;
-        }
-    }
-    
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool numberSpecified {
-        get {
-            return this.numberFieldSpecified;
-        }
-        set {
-            this.numberFieldSpecified = value;
-        }
-    }
-
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string operatingStatus {
-        get {
-            return this.operatingStatusField;
-        }
-        set {
-            this.operatingStatusField = value;
-        }
-    }
-
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string status {
-        get {
-            return this.statusField;
-        }
-        set {
-            this.statusField = value;
-        }
-    }
-
-    /// <summary>
-    /// A long is used here so large capacities do not overflow; totalCapacitySpecified tells a real
-    /// 0 from a missing element.
-    /// </summary>
-    public long totalCapacity {
-        get {
-            return this.totalCapacityField;
-        }
-        set {
-            this.totalCapacityField = value;
-        }
-    }
-    
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool totalCapacitySpecified {
-        get {
-            return this.totalCapacityFieldSpecified;
-        }
-        set {
-            this.totalCapacityFieldSpecified = value;
-        }
-    }
-
-    /// <summary>
-    /// Read this together with usedCapacitySpecified; a missing element and a real zero both give
-    /// 0.
-    /// </summary>
-    public long usedCapacity {
-        get {
-            return this.usedCapacityField;
-        }
-        set {
-            this.usedCapacityField = value;
-        }
-    }
-    
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool usedCapacitySpecified {
-        get {
-            return this.usedCapacityFieldSpecified;
-        }
-        set {
-            this.usedCapacityFieldSpecified = value;
-        }
-    }
-
-    /// <summary>
-    /// Must keep the service's spelling, as attentionThreadshould does;
-    /// warningThreadshouldSpecified tells a real 0 from a missing element.
-    /// </summary>
-    public int warningThreadshould {
-        get {
-            return this.warningThreadshouldField;
-        }
-        set {
-            this.warningThreadshouldField = value;
-        }
-    }
-    
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool warningThreadshouldSpecified {
-        get {
-            return this.warningThreadshouldFieldSpecified;
-        }
-        set {
-            this.warningThreadshouldFieldSpecified = value;
-        }
-    }
-}
-
-/// <summary>
-/// Carries one host-to-volume mapping as read from the XML service; the namespace must match the
-/// service's schema exactly, or no elements bind.
-/// </summary>
-[System.SerializableAttribute()]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://configuration.bean.edms.storagesystem.fujitsu.com/xsd")]
-public class AffinityConfig {
-    
-    private int caNumberField;
-    
-    private bool caNumberFieldSpecified;
-
-    private int cmNumberField;
-    
-    private bool cmNumberFieldSpecified;
-
-    private int portNumberField;
-    
-    private bool portNumberFieldSpecified;
-
-    private string[] uidField;
-
-    private string[] volumeNameField;
-
-    private Nullable<int>[] volumeNumberField;
-
-    /// <summary>
-    /// caNumberSpecified, cmNumberSpecified and portNumberSpecified follow the same rule: true only
-    /// when the element arrived.
-    /// </summary>
-    public int caNumber {
-        get {
-            return this.caNumberField;
-        }
-        set {
-            this.caNumberField = value;
-        }
-    }
-    
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool caNumberSpecified {
-        get {
-            return this.caNumberFieldSpecified;
-        }
-        set {
-            this.caNumberFieldSpecified = value;
-        }
-    }
-
-    public int cmNumber {
-        get {
-            return this.cmNumberField;
-        }
-        set {
-            this.cmNumberField = value;
-        }
-    }
-    
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool cmNumberSpecified {
-        get {
-            return this.cmNumberFieldSpecified;
-        }
-        set {
-            this.cmNumberFieldSpecified = value;
-        }
-    }
-
-    public int portNumber {
-        get {
-            return this.portNumberField;
-        }
-        set {
-            this.portNumberField = value;
-        }
-    }
-    
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool portNumberSpecified {
-        get {
-            return this.portNumberFieldSpecified;
-        }
-        set {
-            this.portNumberFieldSpecified = value;
-        }
-    }
-
-    /// <summary>
-    /// Without a wrapper element, each entry is a repeated uid sibling element. No elements give
-    /// null, not an empty array.
-    /// </summary>
-    [System.Xml.Serialization.XmlElementAttribute("uid", IsNullable=true)]
-    public string[] uid {
-        get {
-            return this.uidField;
-        }
-        set {
-            this.uidField = value;
-        }
-    }
-
-    /// <summary>
-    /// Each name is a repeated sibling element, and one marked nil keeps its slot as a null entry.
-    /// </summary>
-    [System.Xml.Serialization.XmlElementAttribute("volumeName", IsNullable=true)]
-    public string[] volumeName {
-        get {
-            return this.volumeNameField;
-        }
-        set {
-            this.volumeNameField = value;
-        }
-    }
-
-    /// <summary>
-    /// Nullable entries let a volumeNumber marked nil keep its place as null instead of being
-    /// dropped or read as 0.
-    /// </summary>
-    [System.Xml.Serialization.XmlElementAttribute("volumeNumber", IsNullable=true)]
-    public Nullable<int>[] volumeNumber {
-        get {
-            return this.volumeNumberField;
-        }
-        set {
-            this.volumeNumberField = value;
-        }
-    }
-}
+using System.Diagnostics;
+using System.ComponentModel;
 
 /// <summary>
 /// Holds one volume's figures for output. It has no XML attributes, so it is never bound to the
@@ -349,6 +29,17 @@ class VolumePerformInfo
     {
         get { return _FTRPName; }
         set { _FTRPName = value; }
+    }
+
+    /// <summary>
+    /// The RAID group names of a volume; like FTRPName it stays null until assigned.
+    /// </summary>
+    private string[] _RGName;
+
+    public string[] RGName
+    {
+        get { return _RGName; }
+        set { _RGName = value; }
     }
 
     /// <summary>
@@ -512,3 +203,1118 @@ class VolumePerformInfo
         set { _WriteCacheHitRatio = value; }
     }
 }
+
+
+[Serializable]
+[DebuggerStepThrough()]
+[DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://performance.bean.edms.storagesystem.fujitsu.com/xsd")]
+public class ControllerModulePerformance {
+
+    private int cmNoField;
+
+    private bool cmNoFieldSpecified;
+
+    private string copyRemainCountField;
+
+    private long idleCpuTimeField;
+
+    private bool idleCpuTimeFieldSpecified;
+
+    private string idleTimeCounterField;
+
+    private string otherIoField;
+
+    private string readBlockCountField;
+
+    private string readHitCountField;
+
+    private string readHitIoTimeCounterField;
+
+    private string readIoCountField;
+
+    private string readIoTimeCounterField;
+
+    private string totalBlockCountField;
+
+    private long totalCpuTimeField;
+
+    private bool totalCpuTimeFieldSpecified;
+
+    private string totalIoCountField;
+
+    private string totalIoTimeCounterField;
+
+    private string writeBlockCountField;
+
+    private string writeHitCountField;
+
+    private string writeHitIoTimeCounterField;
+
+    private string writeIoCountField;
+
+    private string writeIoTimeCounterField;
+
+    /// <summary>
+    /// This is a value type, so an absent element still reads as 0. Check cmNoSpecified before
+    /// treating 0 as a real module number.
+    /// </summary>
+    public int cmNo {
+        get {
+            return this.cmNoField;
+        }
+        set {
+            this.cmNoField = value;
+        }
+    }
+
+    /// <summary>
+    /// XmlSerializer's "Specified" convention: on read it is set true only when the element was
+    /// present, and on write the element is left out while it is false. XmlIgnore keeps the flag
+    /// itself off the wire. Setting cmNo without setting this flag to true means cmNo is never
+    /// sent.
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool cmNoSpecified {
+        get {
+            return this.cmNoFieldSpecified;
+        }
+        set {
+            this.cmNoFieldSpecified = value;
+        }
+    }
+
+    /// <summary>
+    /// xsd:integer is unbounded, so it is carried as a string rather than a long. A value such as
+    /// 18446744073709551616 is past long.MaxValue (9223372036854775807) and would fail to parse
+    /// into a long. Parse it with a big-integer type, and expect null when the service sends
+    /// xsi:nil="true".
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string copyRemainCount {
+        get {
+            return this.copyRemainCountField;
+        }
+        set {
+            this.copyRemainCountField = value;
+        }
+    }
+
+    /// <summary>
+    /// The CPU times are typed long, unlike the string counters beside them, and they follow the
+    /// same Specified rule. An absent idleCpuTime reads as 0, which is indistinguishable from a
+    /// real 0 unless idleCpuTimeSpecified is checked.
+    /// </summary>
+    public long idleCpuTime {
+        get {
+            return this.idleCpuTimeField;
+        }
+        set {
+            this.idleCpuTimeField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool idleCpuTimeSpecified {
+        get {
+            return this.idleCpuTimeFieldSpecified;
+        }
+        set {
+            this.idleCpuTimeFieldSpecified = value;
+        }
+    }
+
+    /// <summary>
+    /// Unlike idleCpuTime, this counter is xsd:integer held as a string. The two are not
+    /// interchangeable types and need different parsing.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string idleTimeCounter {
+        get {
+            return this.idleTimeCounterField;
+        }
+        set {
+            this.idleTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string otherIo {
+        get {
+            return this.otherIoField;
+        }
+        set {
+            this.otherIoField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readBlockCount {
+        get {
+            return this.readBlockCountField;
+        }
+        set {
+            this.readBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readHitCount {
+        get {
+            return this.readHitCountField;
+        }
+        set {
+            this.readHitCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readHitIoTimeCounter {
+        get {
+            return this.readHitIoTimeCounterField;
+        }
+        set {
+            this.readHitIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readIoCount {
+        get {
+            return this.readIoCountField;
+        }
+        set {
+            this.readIoCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readIoTimeCounter {
+        get {
+            return this.readIoTimeCounterField;
+        }
+        set {
+            this.readIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string totalBlockCount {
+        get {
+            return this.totalBlockCountField;
+        }
+        set {
+            this.totalBlockCountField = value;
+        }
+    }
+
+    /// <summary>
+    /// An absent totalCpuTime reads as 0. Check totalCpuTimeSpecified before using it in a ratio
+    /// with idleCpuTime, or a division by zero can follow.
+    /// </summary>
+    public long totalCpuTime {
+        get {
+            return this.totalCpuTimeField;
+        }
+        set {
+            this.totalCpuTimeField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool totalCpuTimeSpecified {
+        get {
+            return this.totalCpuTimeFieldSpecified;
+        }
+        set {
+            this.totalCpuTimeFieldSpecified = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string totalIoCount {
+        get {
+            return this.totalIoCountField;
+        }
+        set {
+            this.totalIoCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string totalIoTimeCounter {
+        get {
+            return this.totalIoTimeCounterField;
+        }
+        set {
+            this.totalIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeBlockCount {
+        get {
+            return this.writeBlockCountField;
+        }
+        set {
+            this.writeBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeHitCount {
+        get {
+            return this.writeHitCountField;
+        }
+        set {
+            this.writeHitCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeHitIoTimeCounter {
+        get {
+            return this.writeHitIoTimeCounterField;
+        }
+        set {
+            this.writeHitIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeIoCount {
+        get {
+            return this.writeIoCountField;
+        }
+        set {
+            this.writeIoCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeIoTimeCounter {
+        get {
+            return this.writeIoTimeCounterField;
+        }
+        set {
+            this.writeIoTimeCounterField = value;
+        }
+    }
+}
+
+[Serializable]
+[DebuggerStepThrough()]
+[DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://performance.bean.edms.storagesystem.fujitsu.com/xsd")]
+public class StorageSystemPerformance {
+
+    private string addressField;
+
+    private string idleTimeCounterField;
+
+    private string otherIoField;
+
+    private string readBlockCountField;
+
+    private string readHitCountField;
+
+    private string readHitIoTimeCounterField;
+
+    private string readIoCountField;
+
+    private string readIoTimeCounterField;
+
+    private string totalBlockCountField;
+
+    private string totalIoCountField;
+
+    private string totalIoTimeCounterField;
+
+    private string writeBlockCountField;
+
+    private string writeHitCountField;
+
+    private string writeHitIoTimeCounterField;
+
+    private string writeIoCountField;
+
+    private string writeIoTimeCounterField;
+
+    /// <summary>
+    /// This is a plain nullable string with no integer DataType, so no numeric check is applied on
+    /// read.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public string address {
+        get {
+            return this.addressField;
+        }
+        set {
+            this.addressField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string idleTimeCounter {
+        get {
+            return this.idleTimeCounterField;
+        }
+        set {
+            this.idleTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string otherIo {
+        get {
+            return this.otherIoField;
+        }
+        set {
+            this.otherIoField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readBlockCount {
+        get {
+            return this.readBlockCountField;
+        }
+        set {
+            this.readBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readHitCount {
+        get {
+            return this.readHitCountField;
+        }
+        set {
+            this.readHitCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readHitIoTimeCounter {
+        get {
+            return this.readHitIoTimeCounterField;
+        }
+        set {
+            this.readHitIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readIoCount {
+        get {
+            return this.readIoCountField;
+        }
+        set {
+            this.readIoCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readIoTimeCounter {
+        get {
+            return this.readIoTimeCounterField;
+        }
+        set {
+            this.readIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string totalBlockCount {
+        get {
+            return this.totalBlockCountField;
+        }
+        set {
+            this.totalBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string totalIoCount {
+        get {
+            return this.totalIoCountField;
+        }
+        set {
+            this.totalIoCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string totalIoTimeCounter {
+        get {
+            return this.totalIoTimeCounterField;
+        }
+        set {
+            this.totalIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeBlockCount {
+        get {
+            return this.writeBlockCountField;
+        }
+        set {
+            this.writeBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeHitCount {
+        get {
+            return this.writeHitCountField;
+        }
+        set {
+            this.writeHitCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeHitIoTimeCounter {
+        get {
+            return this.writeHitIoTimeCounterField;
+        }
+        set {
+            this.writeHitIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeIoCount {
+        get {
+            return this.writeIoCountField;
+        }
+        set {
+            this.writeIoCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeIoTimeCounter {
+        get {
+            return this.writeIoTimeCounterField;
+        }
+        set {
+            this.writeIoTimeCounterField = value;
+        }
+    }
+}
+
+[Serializable]
+[DebuggerStepThrough()]
+[DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://performance.bean.edms.storagesystem.fujitsu.com/xsd")]
+public class PortPerformance {
+
+    private int caField;
+
+    private bool caFieldSpecified;
+
+    private int cmField;
+
+    private bool cmFieldSpecified;
+
+    private string otherIoField;
+
+    private int portField;
+
+    private bool portFieldSpecified;
+
+    private string readBlockCountField;
+
+    private string readHitCountField;
+
+    private string readHitIoTimeCounterField;
+
+    private string readIoCountField;
+
+    private string readIoTimeCounterField;
+
+    private string totalBlockCountField;
+
+    private string totalIoCountField;
+
+    private string totalIoTimeCounterField;
+
+    private string writeBlockCountField;
+
+    private string writeHitCountField;
+
+    private string writeHitIoTimeCounterField;
+
+    private string writeIoCountField;
+
+    private string writeIoTimeCounterField;
+
+    public int ca {
+        get {
+            return this.caField;
+        }
+        set {
+            this.caField = value;
+        }
+    }
+
+    /// <summary>
+    /// False means ca was absent from the response. When writing, the flag must be true or ca is
+    /// omitted.
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool caSpecified {
+        get {
+            return this.caFieldSpecified;
+        }
+        set {
+            this.caFieldSpecified = value;
+        }
+    }
+
+    public int cm {
+        get {
+            return this.cmField;
+        }
+        set {
+            this.cmField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool cmSpecified {
+        get {
+            return this.cmFieldSpecified;
+        }
+        set {
+            this.cmFieldSpecified = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string otherIo {
+        get {
+            return this.otherIoField;
+        }
+        set {
+            this.otherIoField = value;
+        }
+    }
+
+    public int port {
+        get {
+            return this.portField;
+        }
+        set {
+            this.portField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool portSpecified {
+        get {
+            return this.portFieldSpecified;
+        }
+        set {
+            this.portFieldSpecified = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readBlockCount {
+        get {
+            return this.readBlockCountField;
+        }
+        set {
+            this.readBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readHitCount {
+        get {
+            return this.readHitCountField;
+        }
+        set {
+            this.readHitCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readHitIoTimeCounter {
+        get {
+            return this.readHitIoTimeCounterField;
+        }
+        set {
+            this.readHitIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readIoCount {
+        get {
+            return this.readIoCountField;
+        }
+        set {
+            this.readIoCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string readIoTimeCounter {
+        get {
+            return this.readIoTimeCounterField;
+        }
+        set {
+            this.readIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string totalBlockCount {
+        get {
+            return this.totalBlockCountField;
+        }
+        set {
+            this.totalBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string totalIoCount {
+        get {
+            return this.totalIoCountField;
+        }
+        set {
+            this.totalIoCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string totalIoTimeCounter {
+        get {
+            return this.totalIoTimeCounterField;
+        }
+        set {
+            this.totalIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeBlockCount {
+        get {
+            return this.writeBlockCountField;
+        }
+        set {
+            this.writeBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeHitCount {
+        get {
+            return this.writeHitCountField;
+        }
+        set {
+            this.writeHitCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeHitIoTimeCounter {
+        get {
+            return this.writeHitIoTimeCounterField;
+        }
+        set {
+            this.writeHitIoTimeCounterField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeIoCount {
+        get {
+            return this.writeIoCountField;
+        }
+        set {
+            this.writeIoCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string writeIoTimeCounter {
+        get {
+            return this.writeIoTimeCounterField;
+        }
+        set {
+            this.writeIoTimeCounterField = value;
+        }
+    }
+}
+
+[Serializable]
+[DebuggerStepThrough()]
+[DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://performance.bean.edms.storagesystem.fujitsu.com/xsd")]
+public class DiskPerformance {
+
+    private int busyRateField;
+
+    private bool busyRateFieldSpecified;
+
+    private string busyTimeField;
+
+    private int numberField;
+
+    private bool numberFieldSpecified;
+
+    private long readBlockCountField;
+
+    private bool readBlockCountFieldSpecified;
+
+    private long readCommandCountField;
+
+    private bool readCommandCountFieldSpecified;
+
+    private long writeBlockCountField;
+
+    private bool writeBlockCountFieldSpecified;
+
+    private long writeCommandCountField;
+
+    private bool writeCommandCountFieldSpecified;
+
+    private long xferRateField;
+
+    private bool xferRateFieldSpecified;
+
+    /// <summary>
+    /// An absent busyRate reads as 0, which is the same as an idle disk. Only busyRateSpecified
+    /// tells the two apart.
+    /// </summary>
+    public int busyRate {
+        get {
+            return this.busyRateField;
+        }
+        set {
+            this.busyRateField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool busyRateSpecified {
+        get {
+            return this.busyRateFieldSpecified;
+        }
+        set {
+            this.busyRateFieldSpecified = value;
+        }
+    }
+
+    /// <summary>
+    /// busyTime is xsd:integer carried as a string, while the other disk counts are long. Parse it
+    /// separately and allow for null.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute(DataType="integer", IsNullable=true)]
+    public string busyTime {
+        get {
+            return this.busyTimeField;
+        }
+        set {
+            this.busyTimeField = value;
+        }
+    }
+
+    /// <summary>
+    /// number identifies the disk. An absent element reads as 0, so check numberSpecified before
+    /// using it as a key.
+    /// </summary>
+    public int number {
+        get {
+            return this.numberField;
+        }
+        set {
+            this.numberField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool numberSpecified {
+        get {
+            return this.numberFieldSpecified;
+        }
+        set {
+            this.numberFieldSpecified = value;
+        }
+    }
+
+    /// <summary>
+    /// Check readBlockCountSpecified before using this value. Otherwise a missing element reads as
+    /// a count of 0.
+    /// </summary>
+    public long readBlockCount {
+        get {
+            return this.readBlockCountField;
+        }
+        set {
+            this.readBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool readBlockCountSpecified {
+        get {
+            return this.readBlockCountFieldSpecified;
+        }
+        set {
+            this.readBlockCountFieldSpecified = value;
+        }
+    }
+
+    public long readCommandCount {
+        get {
+            return this.readCommandCountField;
+        }
+        set {
+            this.readCommandCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool readCommandCountSpecified {
+        get {
+            return this.readCommandCountFieldSpecified;
+        }
+        set {
+            this.readCommandCountFieldSpecified = value;
+        }
+    }
+
+    public long writeBlockCount {
+        get {
+            return this.writeBlockCountField;
+        }
+        set {
+            this.writeBlockCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool writeBlockCountSpecified {
+        get {
+            return this.writeBlockCountFieldSpecified;
+        }
+        set {
+            this.writeBlockCountFieldSpecified = value;
+        }
+    }
+
+    public long writeCommandCount {
+        get {
+            return this.writeCommandCountField;
+        }
+        set {
+            this.writeCommandCountField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool writeCommandCountSpecified {
+        get {
+            return this.writeCommandCountFieldSpecified;
+        }
+        set {
+            this.writeCommandCountFieldSpecified = value;
+        }
+    }
+
+    /// <summary>
+    /// An absent xferRate reads as 0. Check xferRateSpecified before averaging it across disks.
+    /// </summary>
+    public long xferRate {
+        get {
+            return this.xferRateField;
+        }
+        set {
+            this.xferRateField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool xferRateSpecified {
+        get {
+            return this.xferRateFieldSpecified;
+        }
+        set {
+            this.xferRateFieldSpecified = value;
+        }
+    }
+}
+
+[Serializable]
+[DebuggerStepThrough()]
+[DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://performance.bean.edms.storagesystem.fujitsu.com/xsd")]
+public class PerformanceHeader {
+
+    private string boxIdField;
+
+    private bool dataValidField;
+
+    private bool dataValidFieldSpecified;
+
+    private string generationIdField;
+
+    private int intervalTimeField;
+
+    private bool intervalTimeFieldSpecified;
+
+    private long latestUpdateTimeField;
+
+    private bool latestUpdateTimeFieldSpecified;
+
+    private long previousUpdateTimeField;
+
+    private bool previousUpdateTimeFieldSpecified;
+
+    /// <summary>
+    /// The only string identifiers in the header. Both are nillable, so null is a possible value
+    /// and must be handled.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public string boxId {
+        get {
+            return this.boxIdField;
+        }
+        set {
+            this.boxIdField = value;
+        }
+    }
+
+    /// <summary>
+    /// A bool with a Specified flag. When dataValidSpecified is false, dataValid reads as false
+    /// because the element was absent, not because the service reported the data invalid.
+    /// </summary>
+    public bool dataValid {
+        get {
+            return this.dataValidField;
+        }
+        set {
+            this.dataValidField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool dataValidSpecified {
+        get {
+            return this.dataValidFieldSpecified;
+        }
+        set {
+            this.dataValidFieldSpecified = value;
+        }
+    }
+
+    /// <summary>
+    /// generationId is an opaque string. It is carried through as received and never parsed here.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public string generationId {
+        get {
+            return this.generationIdField;
+        }
+        set {
+            this.generationIdField = value;
+        }
+    }
+
+    /// <summary>
+    /// An absent intervalTime reads as 0. Check intervalTimeSpecified before dividing a counter
+    /// difference by it.
+    /// </summary>
+    public int intervalTime {
+        get {
+            return this.intervalTimeField;
+        }
+        set {
+            this.intervalTimeField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool intervalTimeSpecified {
+        get {
+            return this.intervalTimeFieldSpecified;
+        }
+        set {
+            this.intervalTimeFieldSpecified = value;
+        }
+    }
+
+    /// <summary>
+    /// latestUpdateTime and previousUpdateTime are each optional on their own. Check both Specified
+    /// flags before taking their difference, or one side silently reads as 0.
+    /// </summary>
+    public long latestUpdateTime {
+        get {
+            return this.latestUpdateTimeField;
+        }
+        set {
+            this.latestUpdateTimeField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool latestUpdateTimeSpecified {
+        get {
+            return this.latestUpdateTimeFieldSpecified;
+        }
+        set {
+            this.latestUpdateTimeFieldSpecified = value;
+        }
+    }
+
+    public long previousUpdateTime {
+        get {
+            return this.previousUpdateTimeField;
+        }
+        set {
+            this.previousUpdateTimeField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool previousUpdateTimeSpecified {
+        get {
+            return this.previousUpdateTimeFieldSpecified;
+        }
+        set {
+            this.previousUpdateTimeFieldSpecified = value;
+        }
+    }
+}
+
+/// <summary>
+/// Callback type for the event raised when the matching asynchronous SOAP call finishes. The
+/// event-args type named in the signature must match the one the client passes, or the handler
+/// cannot be attached.
+/// </summary>
+public delegate void getStorageSystemPerformanceCompletedEventHandler(object sender, getStorageSystemPerformanceCompletedEventArgs e);
+
+/// <summary>
+/// Completion callback for the volume performance call. It follows the same sender and event-args
+/// shape as the other handlers.
+/// </summary>
+public delegate void getVolumePerformanceCompletedEventHandler(object sender, getVolumePerformanceCompletedEventArgs e);
+
+public delegate void getDiskPerformanceCompletedEventHandler(object sender, getDiskPerformanceCompletedEventArgs e);
+
+public delegate void getPortPerformanceCompletedEventHandler(object sender, getPortPerformanceCompletedEventArgs e);
+
+public delegate void getControllerModulePerformanceCompletedEventHandler(object sender, getControllerModulePerformanceCompletedEventArgs e);
+
+/// <summary>
+/// Completion callback for the header call. Its arguments carry the header that describes the
+/// sampling of the counter calls.
+/// </summary>
+public delegate void getPerformanceHeaderCompletedEventHandler(object sender, getPerformanceHeaderCompletedEventArgs e);

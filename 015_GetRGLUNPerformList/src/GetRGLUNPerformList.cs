@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using System.Management.Automation.Runspaces;
 using System.Net;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
@@ -334,27 +333,4 @@ namespace CmdLetTest
             }
         }
     }
-}
-
-/// <summary>
-/// Every metric is held as a string pre-formatted to two decimals. RGName is never assigned here.
-/// </summary>
-class VolumePerformInfo
-{
-    public string[] RGName { get; set; }
-    public string VolumeName { get; set; }
-    public string ReadIOPS { get; set; }
-    public string WriteIOPS { get; set; }
-    public string TotalIOPS { get; set; }
-    public string OtherIOPS { get; set; }
-    public string ReadThroughput { get; set; }
-    public string WriteThroughput { get; set; }
-    public string TotalThroughput { get; set; }
-    public string ReadCacheHitResponseTime { get; set; }
-    public string WriteCacheHitResponseTime { get; set; }
-    public string ReadResponseTime { get; set; }
-    public string WriteResponseTime { get; set; }
-    public string TotalResponseTime { get; set; }
-    public string ReadCacheHitRatio { get; set; }
-    public string WriteCacheHitRatio { get; set; }
 }

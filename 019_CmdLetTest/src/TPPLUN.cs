@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using System.Management.Automation.Runspaces;
 using System.Web;
 using System.Web.Services;
 using System.Net.Sockets;

@@ -1,4 +1,3 @@
-using System.Management.Automation.Runspaces;
 using System.ComponentModel;
 using System.Management.Automation;
 

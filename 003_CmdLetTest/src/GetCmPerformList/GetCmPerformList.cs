@@ -45,7 +45,7 @@ public class GetCmPerformList : Cmdlet
     protected void InitialCMPerform(StorageInformation p, StorageSystemConfig storage)
     {
         // A null list writes nothing for this storage system.
-        ControllerModuleConfig[] controllerModules = p.getControllerModuleList(storage.address);
+        ControllerModuleConfig[] controllerModules = p.getControllerModuleList(storage.addess);
 
         if (controllerModules != null)
         {

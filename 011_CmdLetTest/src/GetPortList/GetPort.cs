@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 
-using StorageInformationLib;
+using ZENVAFEN;
 using Microsoft.Win32;
 using System.IO;//File I/O
 

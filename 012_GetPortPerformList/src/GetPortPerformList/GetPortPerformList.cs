@@ -125,9 +125,9 @@ namespace GetPortPerformList
                     {
                         continue;
                     }
-                    PerformanceHeader ph = sp.getPerformanceHeader(ssc.address);
+                    PerformanceHeader ph = sp.getPerformanceHeader(ssc.addess);
 
-                    PortConfig[] ports = si.getPortList(ssc.address);
+                    PortConfig[] ports = si.getPortList(ssc.addess);
                     if (ports == null)
                         continue;
                     // No header means no sampling interval is available, so each port gets a zero

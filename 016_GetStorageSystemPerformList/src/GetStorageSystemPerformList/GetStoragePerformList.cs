@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Management.Automation;
-using System.Management.Automation.Runspaces;
 using System.Net;
 using System.Web.Services.Protocols;
 using GetStorageSystemPerformList;

@@ -3,6 +3,7 @@ using System.IO;
 using System.Management.Automation;
 using Microsoft.Win32;
 using System.Net;
+using RTMCore;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 
@@ -81,7 +82,7 @@ namespace GetStorageSystemList
                     //CmdletOutput用宣言
                     StorageInfo StorageData = new StorageInfo();
                     StorageData.StorageName = siglestorage.name;
-                    StorageData.IPAddress = siglestorage.address;
+                    StorageData.IPAddress = siglestorage.addess;
                     StorageData.ProductID = siglestorage.productId;
                     StorageData.SerialNumber = siglestorage.serialNumber;
                     StorageData.BoxID = siglestorage.id;

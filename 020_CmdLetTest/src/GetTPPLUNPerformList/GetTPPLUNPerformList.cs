@@ -75,7 +75,7 @@ namespace GetTPPLUNPerformList
             RegistryKey hklm = Registry.LocalMachine;
             // Throws if this key or the values read below are missing, and that happens before the
             // try block, so nothing is logged.
-            RegistryKey hklmSoftware = hklm.OpenSubKey(@"SOFTWARE\Fujitsu\ETERNUS DX API\CurrentVersion");
+            RegistryKey hklmSoftware = hklm.OpenSubKey(@"SOFTWARE\Pelvitia\ETERNUS DX API\CurrentVersion");
             string varPathName = hklmSoftware.GetValue("varPathName").ToString();
             string logPath = varPathName + @"\var\Log";
 

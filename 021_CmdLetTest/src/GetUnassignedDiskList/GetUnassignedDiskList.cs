@@ -1,6 +1,6 @@
 using System;
 using System.Management.Automation;
-using StorageInformation;
+using ZENVAFEN;
 using Microsoft.Win32;
 using System.IO;
 using System.Net;
@@ -63,7 +63,7 @@ namespace GetUnassignedDiskList {
 
             // Retrieving URL of ETERNUSMgr Web API
             string protPath = rk2.GetValue("edasport1").ToString();
-            StorageInformation.StorageInformation si = new StorageInformation.StorageInformation();
+            StorageInformation si = new StorageInformation();
             // The service is reached over loopback, which is what lets customCertificateValidation
             // accept its certificate.
             si.Url = @"https://127.0.0.1:" + protPath + @"/edms/services/StorageInformation?wsdl";
