@@ -19,6 +19,8 @@ namespace CmdLetTest.Tests
     {
         public const string CurrentVersionKey = @"SOFTWARE\Pelvitia\ETERNUS DX API\CurrentVersion";
 
+        private static readonly List<string> folders = new List<string>();
+
         private readonly Process service;
 
         public StorageServiceFixture()
@@ -58,6 +60,7 @@ namespace CmdLetTest.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "cmdlettest-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
+            folders.Add(folder);
             return folder;
         }
 
@@ -89,6 +92,7 @@ namespace CmdLetTest.Tests
         {
             service.Kill();
             service.WaitForExit();
+            folders.ForEach(folder => Directory.Delete(folder, true));
         }
     }
 
