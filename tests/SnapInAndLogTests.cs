@@ -44,9 +44,10 @@ namespace CmdLetTest.Tests
             using (RegistryKey snapIns = Registry.LocalMachine.OpenSubKey(PSSnapIn.SnapInsKey))
             using (RegistryKey snapIn = snapIns.OpenSubKey("Get-RGDiskPerformList"))
             {
+                GetRGDiskPerformListSnapIn expected = new GetRGDiskPerformListSnapIn();
                 Assert.Equal(19, snapIns.GetSubKeyNames().Length);
-                Assert.Equal("Pelvitia", snapIn.GetValue("Vendor"));
-                Assert.Equal("Pelvitia ETERNUS Raid Group Disk Performance", snapIn.GetValue("Description"));
+                Assert.Equal(expected.Vendor, snapIn.GetValue("Vendor"));
+                Assert.Equal(expected.Description, snapIn.GetValue("Description"));
             }
             string output = Mono("powershell.exe", "-Command \"Add-PSSnapin Get-CAList; Get-CAList\"");
             Assert.Contains("ObjectName : [A] CM#0 CA#1", output);
