@@ -116,8 +116,12 @@ namespace CmdLetTest.Tests
             Assert.Equal("|||-", string.Join("|", pool.TotalCap, pool.UsedCap, pool.UsedRate, pool.AlarmState));
             FTSP subPool = Run<FTSP>(new GetFTSPList.GetFSRPList()).Single(s => s.ObjectName == "[A] FU S1");
             Assert.Equal("||", string.Join("|", subPool.TotalCap, subPool.UsedCap, subPool.UsedRate));
-            TPP tpp = Run<TPP>(new GetTPPList.GetTppPoolList()).Single(p => p.ObjectName == "[A] TU");
-            Assert.Equal("||", string.Join("|", tpp.TotalCap, tpp.UsedCap, tpp.UsedRate));
+            List<TPP> tpps = Run<TPP>(new GetTPPList.GetTppPoolList());
+            TPP tpp = tpps.Single(p => p.ObjectName == "[A] TU");
+            Assert.Equal("|||-", string.Join("|", tpp.TotalCap, tpp.UsedCap, tpp.UsedRate, tpp.AlarmState));
+            // TZ's total is zero, so it has no rate either, and the pools after it are still listed.
+            TPP zero = tpps.Single(p => p.ObjectName == "[A] TZ");
+            Assert.Equal("|||-", string.Join("|", zero.TotalCap, zero.UsedCap, zero.UsedRate, zero.AlarmState));
             TPPLUN tppVolume = Run<TPPLUN>(new GetTPPLUNList.GetTPPLUNList()).Single(v => v.ObjectName == "[A] T1");
             Assert.Equal("||", string.Join("|", tppVolume.TotalCap, tppVolume.UsedCap, tppVolume.UsedRate));
             RGLUN raidVolume = Run<RGLUN>(new GetRGLUNList.GetRGLUNList()).Single(v => v.ObjectName == "[A] R1");

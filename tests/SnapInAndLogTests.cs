@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
+using System.Net;
+using System.Net.Security;
 using Microsoft.Win32;
 using Xunit;
 using static CmdLetTest.Tests.StorageServiceFixture;
@@ -66,13 +68,19 @@ namespace CmdLetTest.Tests
         }
 
         [Fact]
-        public void AnUnreachableServiceIsLoggedAsErrorsAndWritesNothing()
+        public void AnUnreachableServiceIsLoggedAsErrorsAndReportedToTheCaller()
         {
             string varPath = NewFolder();
             SetKey(varPath, FreePort());
             try
             {
-                Assert.Empty(Run<object>(new GetUnassignedDiskList.GetUnassignedDiskList()));
+                Type[] cmdlets = typeof(GetCAList.GetCA).Assembly.GetTypes()
+                    .Where(t => typeof(Cmdlet).IsAssignableFrom(t) && t != typeof(GetLog.GetLog)).ToArray();
+                Assert.Equal(17, cmdlets.Length);
+                foreach (Type cmdlet in cmdlets)
+                {
+                    Assert.ThrowsAny<Exception>(() => ((Cmdlet)Activator.CreateInstance(cmdlet)).Invoke());
+                }
             }
             finally
             {
@@ -80,7 +88,24 @@ namespace CmdLetTest.Tests
             }
             string[] lines = File.ReadAllLines(Path.Combine(varPath, "var", "Log", DateTime.Now.ToString("yyyy-MM-dd") + ".log"));
             Assert.Contains(lines, l => l.StartsWith("[Error]") && l.Contains(" Can't get Unassigned Disk Information"));
+            Assert.Equal(17, lines.Count(l => l.StartsWith("[Information]")));
             Assert.StartsWith("[Information]", lines.Last());
+        }
+
+        [Fact]
+        public void ACertificateCallbackAlreadySetKeepsItsVerdict()
+        {
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => errors == SslPolicyErrors.None;
+            // A pooled connection would skip the check.
+            ServicePointManager.FindServicePoint(new Uri("https://127.0.0.1:" + service.Port + "/")).CloseConnectionGroup("");
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => new GetUnassignedDiskList.GetUnassignedDiskList().Invoke());
+            }
+            finally
+            {
+                ServicePointManager.ServerCertificateValidationCallback = null;
+            }
         }
 
         [Fact]

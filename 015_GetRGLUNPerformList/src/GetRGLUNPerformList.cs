@@ -50,6 +50,7 @@ namespace GetRGLUNPerformList
 
             // Get EDAS Port
             string edasPort = regKey.GetValue("edasport1").ToString();
+            regKey.Close();
 
             // Create Web Service Objects StorageInformation
             StorageInformation siws = new StorageInformation();
@@ -197,7 +198,7 @@ namespace GetRGLUNPerformList
             {
                 // PipelineStoppedException is caught before the general handler so its inner
                 // exception and message are logged separately. In both cases the error is written
-                // to the daily log file and is not rethrown.
+                // to the daily log file and then rethrown.
                 FileStream fs = new FileStream(strLogPath + strLogName, FileMode.Append);
                 StreamWriter sw = new StreamWriter(fs);
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}","[Error]",System.DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
@@ -205,6 +206,7 @@ namespace GetRGLUNPerformList
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}","[Error]",System.DateTime.Now.ToLocalTime().ToString(), " message " + pse.Message);
                 sw.Close();
                 fs.Close();
+                throw;
             }
             catch (Exception e)
             {
@@ -214,6 +216,7 @@ namespace GetRGLUNPerformList
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Error Message" + e.ToString());
                 sw.Close();
                 fs.Close();
+                throw;
             }
             finally
             {
@@ -237,7 +240,8 @@ namespace GetRGLUNPerformList
             // Address IDN issue , →パッチをappしないと動かない(4x→4.5, 3x→3.5)
             // bypass SLL authentication for the local management service
             // Do not have to process design when SSL certificate is official authentified
-            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customCertificateValidation);
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customCertificateValidation);
         }
         public static bool customCertificateValidation(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {

@@ -12,13 +12,14 @@ namespace GetCAList
     public class GetCA : Cmdlet
     {
         /// <summary>
-        /// Adds to the process-wide ServicePointManager callback, so it governs every HTTPS request
-        /// in this process, not just this service.
+        /// Sets the process-wide ServicePointManager callback, so it governs every HTTPS request
+        /// in this process, not just this service; a callback already set is left to decide alone.
         /// </summary>
         private static void setSSLCertificate()
         {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback +=
-                new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
+            if (System.Net.ServicePointManager.ServerCertificateValidationCallback == null)
+                System.Net.ServicePointManager.ServerCertificateValidationCallback +=
+                    new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
         }
         /// <summary>
         /// Accepts a certificate with no policy errors; otherwise it accepts only requests whose
@@ -54,6 +55,7 @@ namespace GetCAList
             setSSLCertificate();
 
             string edasport1 = regKey.GetValue("edasport1").ToString();
+            regKey.Close();
 
             StorageInformation stoInfo = new StorageInformation();
 
@@ -105,6 +107,7 @@ namespace GetCAList
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " message " + ex.Message);
                 sw.Close();
                 fs.Close();
+                throw;
             }
             catch (Exception ex)
             {
@@ -115,6 +118,7 @@ namespace GetCAList
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Error Messagge:" + ex.ToString());
                 sw.Close();
                 fs.Close();
+                throw;
             }
             finally
             {

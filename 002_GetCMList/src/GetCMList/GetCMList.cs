@@ -16,13 +16,14 @@ namespace GetCMList   // namespace
     {
 
         /// <summary>
-        /// Appends to any existing callback rather than replacing it, so other validators keep
-        /// running and their results are combined with this one.
+        /// Added only when no callback is set: a combined callback returns only its last result,
+        /// so appending would override the verdict of a callback already set.
         /// </summary>
         private static void setSSLCertificate()
         {
-            ServicePointManager.ServerCertificateValidationCallback 
-                = System.Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback , new RemoteCertificateValidationCallback(customCertificateValidation)) as RemoteCertificateValidationCallback; 
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback 
+                    = System.Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback , new RemoteCertificateValidationCallback(customCertificateValidation)) as RemoteCertificateValidationCallback; 
         }
 
         // Accept valid certificates and the certificate of the local service
@@ -69,6 +70,7 @@ namespace GetCMList   // namespace
             // Get registry info
 
             String EdasPort1 = regkey.GetValue("edasport1").ToString();
+            regkey.Close();
             StorageInformation storageInfomation = new StorageInformation();
             // Loopback host matches the rule in customCertificateValidation.
             storageInfomation.Url = "https://127.0.0.1:" + EdasPort1 + "/edms/services/StorageInformation?wsdl";
@@ -131,6 +133,7 @@ namespace GetCMList   // namespace
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message " + Exception1.Message);
                 sw.Close();
                 fs.Close();
+                throw;
             }
             // Exception 2 : Log that CM information can't be got
             catch (Exception Exception2)
@@ -144,6 +147,7 @@ namespace GetCMList   // namespace
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Error Message" + Exception2.ToString());
                 sw.Close();
                 fs.Close();
+                throw;
             }
             // Always : time stamp log
             finally

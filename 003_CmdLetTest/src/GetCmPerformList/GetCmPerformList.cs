@@ -17,9 +17,10 @@ public class GetCmPerformList : Cmdlet
 {
     private static void setSSLCertificate()
     {
-        // The callback is process-wide and is added with +=, so each ProcessRecord call adds one
-        // more copy of the same handler to ServicePointManager.
-        ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customCertificateValidation);
+        // The callback is process-wide; it is added only when none is set, so a callback already
+        // set keeps its verdict and later ProcessRecord calls add no copies.
+        if (ServicePointManager.ServerCertificateValidationCallback == null)
+            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customCertificateValidation);
     }
 
     /// <summary>
@@ -97,6 +98,7 @@ public class GetCmPerformList : Cmdlet
         // Must be registered before the first HTTPS call to the loopback service.
         setSSLCertificate();
         string portTemp = subKey.GetValue("edasport1").ToString();
+        subKey.Close();
         StorageInformation storageinformation = new StorageInformation();
         storageinformation.Url = @"https://127.0.0.1:" + portTemp + "/edms/services/StorageInformation?wsdl";
         try
@@ -213,6 +215,7 @@ public class GetCmPerformList : Cmdlet
             sw.WriteLine("{0,-15}{1,-20}{2,-45}","[Error]", System.DateTime.Now.ToLocalTime().ToString(), " message " + pae.Message);
             sw.Close();
             fs.Close();
+            throw;
         }
         catch (Exception e)
         {
@@ -222,6 +225,7 @@ public class GetCmPerformList : Cmdlet
             sw.WriteLine("{0,-15}{1,-20}{2,-45}","[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Error Message" + e.ToString());
             sw.Close();
             fs.Close(); 
+            throw;
         }
         finally
         {

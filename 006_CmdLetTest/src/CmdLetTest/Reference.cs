@@ -167,9 +167,10 @@ namespace GetFTRPDiskPerformList {
     {
         static private void setSSLCertificate()
         {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback
-                += new System.Net.Security.RemoteCertificateValidationCallback(
-                        customCertificateValidation);
+            if (System.Net.ServicePointManager.ServerCertificateValidationCallback == null)
+                System.Net.ServicePointManager.ServerCertificateValidationCallback
+                    += new System.Net.Security.RemoteCertificateValidationCallback(
+                            customCertificateValidation);
         }
 
         public static bool customCertificateValidation(object sender
@@ -211,6 +212,7 @@ namespace GetFTRPDiskPerformList {
             setSSLCertificate();
             // Get web service port information from registry
             string portStr = hkCU.GetValue("edasport1").ToString();
+            hkCU.Close();
             // Set access URL of web service
             StorageInformation storageInformationServ = new StorageInformation();
             storageInformationServ.Url = "https://127.0.0.1:" + portStr
@@ -340,6 +342,7 @@ namespace GetFTRPDiskPerformList {
                 
                 sw.Close();
                 fs.Close();
+                throw;
             }
 
             catch (Exception e)
@@ -352,6 +355,7 @@ namespace GetFTRPDiskPerformList {
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Source" + e.Source);
                 sw.Close();
                 fs.Close();
+                throw;
             }
             finally
             {

@@ -20,12 +20,13 @@ namespace GetFTRPList
     public class GetFTRPList : Cmdlet
     {
         /// <summary>
-        /// Adds to the process-wide callback, so it affects every HTTPS request made through
-        /// ServicePointManager in this process, not only this cmdlet's.
+        /// Sets the process-wide callback when none is set, so it affects every HTTPS request made
+        /// through ServicePointManager in this process, not only this cmdlet's.
         /// </summary>
         private static void setSSLCertificate()
         {
-            ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
         }
         
         public static bool customCertificateValidation(object sender, X509Certificate certificate,X509Chain chain, SslPolicyErrors sslPolicyErrors)
@@ -70,6 +71,7 @@ namespace GetFTRPList
             setSSLCertificate();
             //EDMS接続ポート番号取得
             string ss1 = key.GetValue("edasport1").ToString();
+            key.Close();
             StorageInformation storageInformation = new StorageInformation();
             storageInformation.Url = "https://127.0.0.1:" + ss1 + "/edms/services/StorageInformation?wsdl";
 
@@ -108,9 +110,9 @@ namespace GetFTRPList
                         ftrpPropertyInfoList.State = ftrpInfo.status;
                         ftrpPropertyInfoList.Type = "Flexible Tier Pool";
 
-                        // A capacity of -1 marks an unknown value; those pools get blank figures
-                        // and the alarm state "-".
-                        if (ftrpInfo.usedCapacity == -1 || ftrpInfo.totalCapacity == -1)
+                        // A capacity of -1 marks an unknown value, and a zero total gives no rate;
+                        // those pools get blank figures and the alarm state "-".
+                        if (ftrpInfo.usedCapacity == -1 || ftrpInfo.totalCapacity == -1 || ftrpInfo.totalCapacity == 0)
                         {
                             ftrpPropertyInfoList.TotalCap = "";
                             ftrpPropertyInfoList.UsedCap = "";
@@ -160,6 +162,7 @@ namespace GetFTRPList
                 
                 sw.Close();
                 fs.Close();
+                throw;
             }
             catch (Exception e)
             {
@@ -171,6 +174,7 @@ namespace GetFTRPList
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", (System.DateTime.Now).ToLocalTime().ToString(), " Source" + e.Source);
                 sw.Close();
                 fs.Close();
+                throw;
             }
             finally
             {

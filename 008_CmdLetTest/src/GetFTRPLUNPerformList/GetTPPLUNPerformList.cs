@@ -15,9 +15,10 @@ namespace GetFTRPLUNPerformList
     {
         private static void setSSLCertificate()
         {
-            // Uses += on a process-wide static callback, so each run of ProcessRecord adds another
-            // handler for the whole process.
-            System.Net.ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
+            // Sets a process-wide static callback for the whole process, only when none is set, so
+            // a callback already set keeps its verdict and later runs add no copies.
+            if (System.Net.ServicePointManager.ServerCertificateValidationCallback == null)
+                System.Net.ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
             return;
         }
 
@@ -83,6 +84,7 @@ namespace GetFTRPLUNPerformList
 
             setSSLCertificate();
             string edasportstr = regkey.GetValue("edasport1").ToString();
+            regkey.Close();
             StorageInformation siObject = new StorageInformation();
             siObject.Url = "https://127.0.0.1:" + edasportstr + "/edms/services/StorageInformation?wsdl";
             try
@@ -183,8 +185,8 @@ namespace GetFTRPLUNPerformList
             }
             catch(PipelineStoppedException se)
             {
-                // A stopped pipeline is logged separately from other failures; neither is
-                // rethrown, so the cmdlet ends without an error record.
+                // A stopped pipeline is logged separately from other failures; both are logged,
+                // then rethrown to the caller.
                 FileStream stream = new FileStream(logPath + logFile, FileMode.Append);
                 StreamWriter writer = new StreamWriter(stream);
                 writer.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
@@ -192,6 +194,7 @@ namespace GetFTRPLUNPerformList
                 writer.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message " + se.Message);
                 writer.Close();
                 stream.Close();
+                throw;
             }
             catch (Exception se)
             {
@@ -201,6 +204,7 @@ namespace GetFTRPLUNPerformList
                 writer.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Error Message" + se.ToString());
                 writer.Close();
                 stream.Close();
+                throw;
             }
             finally
             {

@@ -27,7 +27,8 @@ namespace GetFTSPList
         private static void setSSLCertificate()
         {
 			      // Accept the certificate of the local management service
-			      System.Net.ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
+			      if (System.Net.ServicePointManager.ServerCertificateValidationCallback == null)
+			          System.Net.ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
         }
 	      /// <summary>
 	      /// Certificates with no policy errors pass; any other certificate passes only when the
@@ -73,6 +74,7 @@ namespace GetFTSPList
             // Determine port number
             String portNumber;
             portNumber = reg2.GetValue("edasport1").ToString();
+            reg2.Close();
 
             // Get information from wsdl
             StorageInformation wsdl = new StorageInformation();
@@ -118,9 +120,9 @@ namespace GetFTSPList
                         FTSPOut = new FTSP();
 
                         FTSPOut.State = FTSP.status;
-                        // A value of -1 in either capacity means unknown, so all three output
-                        // fields become empty strings instead of a computed value.
-                        if (FTSP.usedCapacity == -1 || FTSP.totalCapacity == -1)
+                        // A value of -1 in either capacity means unknown, and a zero total gives no
+                        // rate, so all three output fields become empty strings.
+                        if (FTSP.usedCapacity == -1 || FTSP.totalCapacity == -1 || FTSP.totalCapacity == 0)
                         {
                             FTSPOut.UsedCap = "";
                             FTSPOut.TotalCap = "";
@@ -174,6 +176,7 @@ namespace GetFTSPList
                 // Close log file
                 sw.Close();
                 LogFile.Close();
+                throw;
             }
             catch (Exception ex)
             {
@@ -190,6 +193,7 @@ namespace GetFTSPList
                 // Close log file
                 sw.Close();
                 LogFile.Close();
+                throw;
             }
             finally
             {

@@ -16,6 +16,7 @@ namespace GetLog
             RegistryKey lmKey = Registry.LocalMachine;
             RegistryKey Key = lmKey.OpenSubKey("SOFTWARE\\Pelvitia\\ETERNUS DX API\\CurrentVersion");
             string varPath = Key.GetValue("varPathName").ToString();
+            Key.Close();
             varPath = varPath + "\\var\\Log";
 
             if (Directory.Exists(varPath) == true)

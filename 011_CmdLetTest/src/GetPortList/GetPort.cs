@@ -17,9 +17,10 @@ namespace GetPortList
     {
         private static void setSSLCertificate()
         {
-            // Uses += on a process-wide callback, so each call adds the handler again and it
-            // affects every HTTPS request in the process.
-            System.Net.ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
+            // Sets a process-wide callback, only when none is set, and it affects every HTTPS
+            // request in the process.
+            if (System.Net.ServicePointManager.ServerCertificateValidationCallback == null)
+                System.Net.ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
         }
 
          public static bool customCertificateValidation(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
@@ -54,6 +55,7 @@ namespace GetPortList
             // The port is read after the log folder exists but still outside the try, so a missing
             // value is not logged either.
             string port = openKey.GetValue("edasport1").ToString();//storage web server port number
+            openKey.Close();
 
             //Get server list from storage
             StorageInformation service = new StorageInformation();
@@ -103,7 +105,7 @@ namespace GetPortList
             }//try
             catch (PipelineStoppedException ex)
             {
-                // Caught separately from general errors so that a stopped pipeline is logged, not
+                // Caught separately from general errors so that a stopped pipeline is logged, then
                 // rethrown.
                 FileStream fs = new FileStream(LogPath + fileName, FileMode.Append);
                 StreamWriter s_W = new StreamWriter(fs);
@@ -112,6 +114,7 @@ namespace GetPortList
                 s_W.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message "+ ex.Message);
                 s_W.Close();
                 fs.Close();
+                throw;
             }//catch
             catch (Exception ex)
             {
@@ -122,6 +125,7 @@ namespace GetPortList
 
                 s_W.Close();
                 fs.Close();
+                throw;
             }//catch
             finally
             {

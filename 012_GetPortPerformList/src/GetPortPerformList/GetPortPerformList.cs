@@ -11,14 +11,15 @@ namespace GetPortPerformList
 
     {
         /// <summary>
-        /// Adds to the process-wide ServicePointManager callback, so it affects every HTTPS request
-        /// in this process, not only the calls below.
+        /// Sets the process-wide ServicePointManager callback when none is set, so it affects every
+        /// HTTPS request in this process, not only the calls below.
         /// </summary>
         private static void setSSLCertificate()
         {
             // サーバ証明書検証処理設定
-            ServicePointManager.ServerCertificateValidationCallback
-    += new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback
+        += new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
         }
 
         /// <summary>
@@ -98,6 +99,7 @@ namespace GetPortPerformList
 
             //retrive EDMS port
             string EDMSport = rkSubKeyAPI.GetValue("edasport1").ToString();
+            rkSubKeyAPI.Close();
 
             StorageInformation si = new StorageInformation();
             // The loopback host keeps the certificate callback willing to accept the service's own
@@ -207,8 +209,7 @@ namespace GetPortPerformList
             }
             catch (PipelineStoppedException e1)
             {
-                // PipelineStoppedException is logged and swallowed, so the cmdlet ends without
-                // rethrowing.
+                // PipelineStoppedException is logged, then rethrown so that the pipeline stops.
                 fs = new FileStream(logPath + @monitor_filename, FileMode.Append);
                 sw = new StreamWriter(fs);
 
@@ -218,11 +219,12 @@ namespace GetPortPerformList
 
                 sw.Close();
                 fs.Close();
+                throw;
             }
             catch (Exception e2)
             {
-                // Any other failure is logged only. Rows already written stay in the output, and
-                // no error record goes to the pipeline.
+                // Any other failure is logged, then rethrown. Rows already written stay in the
+                // output, and the caller sees the error.
                 fs = new FileStream(logPath + @monitor_filename, FileMode.Append);
                 sw = new StreamWriter(fs);
 
@@ -230,6 +232,7 @@ namespace GetPortPerformList
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Error Message" + e2.ToString());
                 sw.Close();
                 fs.Close();
+                throw;
             }
             finally
             {

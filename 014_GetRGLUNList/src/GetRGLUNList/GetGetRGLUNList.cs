@@ -16,9 +16,10 @@ namespace GetRGLUNList
         private static void setSSLCertificate()
         {
             // This handler applies to every HTTPS request made in the process, not only to this
-            // cmdlet's, and each run adds it again.
-            System.Net.ServicePointManager.ServerCertificateValidationCallback +=
-                new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
+            // cmdlet's; it is set only when no callback is set.
+            if (System.Net.ServicePointManager.ServerCertificateValidationCallback == null)
+                System.Net.ServicePointManager.ServerCertificateValidationCallback +=
+                    new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
         }
 
         public static bool customCertificateValidation(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
@@ -53,6 +54,7 @@ namespace GetRGLUNList
             setSSLCertificate();
             string edasport1;
             edasport1 = edas.GetValue("edasport1").ToString();
+            edas.Close();
             StorageInformation storageInformation;
             storageInformation = new StorageInformation();
             //Setting URL
@@ -97,6 +99,9 @@ namespace GetRGLUNList
                             rgLun.RGName = new string[volume.linkNumbers.Length];
                             foreach (int? linkNumber in volume.linkNumbers)
                             {
+                                // A null link number names no RAID group.
+                                if (linkNumber == null)
+                                    continue;
                                 int rgNumber = linkNumber.Value;
                                 foreach (RAIDGroupConfig raidGroup in raidGroupList)
                                 {
@@ -136,6 +141,7 @@ namespace GetRGLUNList
                 myWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " message " + PipeLie.Message);
                 myWriter.Close();
                 myFs.Close();
+                throw;
             }
             catch (Exception Ex)
             {
@@ -147,6 +153,7 @@ namespace GetRGLUNList
                 myWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Source" + Ex.Source);
                 myWriter.Close();
                 myFs.Close();
+                throw;
             }
             finally
             {

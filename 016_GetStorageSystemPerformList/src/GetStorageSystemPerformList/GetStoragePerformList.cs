@@ -14,13 +14,14 @@ namespace GetStorageSystemPerformList
     public class GetStoragePerformList : Cmdlet
     {
         /// <summary>
-        /// Each call appends the handler to any callback already registered. For a combined
-        /// delegate, only the return value of the last one invoked decides the outcome.
+        /// The handler is set only when no callback is registered: for a combined delegate, only
+        /// the return value of the last one invoked decides the outcome.
         /// </summary>
         private static void setSSLCertificate() {
-            ServicePointManager.ServerCertificateValidationCallback =(RemoteCertificateValidationCallback)
-                    Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback,
-                                     new RemoteCertificateValidationCallback(customCertificateValidation));
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback =(RemoteCertificateValidationCallback)
+                        Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback,
+                                         new RemoteCertificateValidationCallback(customCertificateValidation));
         }
 
         /// <summary>
@@ -106,6 +107,7 @@ namespace GetStorageSystemPerformList
             // service.
             setSSLCertificate();
             string port = ddtSetting.GetValue("edasport1").ToString();
+            ddtSetting.Close();
             StorageInformation storageInfo = new StorageInformation();
             // The service is always addressed on the loopback address, which is what lets the
             // certificate callback accept it.
@@ -268,6 +270,7 @@ namespace GetStorageSystemPerformList
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToString(), " message " + se.Message);
                 sw.Close();
                 fs.Close();
+                throw;
             }
             catch (Exception ex)
             {
@@ -281,6 +284,7 @@ namespace GetStorageSystemPerformList
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToString(), " Source" + ex.Source);
                 sw.Close();
                 fs.Close();
+                throw;
             }
             finally
             {

@@ -17,9 +17,10 @@ namespace GetStorageSystemList
     {
         private static void setSSLCertificate()
         {
-            // The handler is added to a process-wide list on every record, so it applies to every
-            // HTTPS request made in this PowerShell session, not only to these service calls.
-            ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
+            // The handler is set process-wide when none is set, so it applies to every HTTPS
+            // request made in this PowerShell session, not only to these service calls.
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
         }
         public static bool customCertificateValidation(Object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
@@ -64,6 +65,7 @@ namespace GetStorageSystemList
             LogName = "\\" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
             setSSLCertificate();
             String portNumber = CompleteKey.GetValue("edasport1").ToString();
+            CompleteKey.Close();
             StorageInformation master = new StorageInformation();
             master.Url = "https://127.0.0.1:" + portNumber + "/edms/services/StorageInformation?wsdl";
             try
@@ -154,7 +156,7 @@ namespace GetStorageSystemList
             catch (PipelineStoppedException PData)
             {
                 // This is thrown by WriteObject when a downstream command stops the pipeline; it
-                // is logged and not rethrown.
+                // is logged and rethrown.
                 FileStream Log = new FileStream(varPathLog+ LogName , FileMode.Append);
                 StreamWriter LogWriter = new StreamWriter(Log);
                 LogWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
@@ -162,16 +164,18 @@ namespace GetStorageSystemList
                 LogWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message " + PData.Message);
                 LogWriter.Close();
                 Log.Close();
+                throw;
             }
             catch (Exception Edata)
             {
-                // Any other failure is logged and swallowed, so the caller sees no error record.
+                // Any other failure is logged and rethrown, so the caller sees the error.
                 FileStream Log = new FileStream(varPathLog+ LogName , FileMode.Append);
                 StreamWriter LogWriter = new StreamWriter(Log);
                 LogWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Can't get Storage Information");
                 LogWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Error Messagge:" + Edata.ToString());
                 LogWriter.Close();
                 Log.Close();
+                throw;
             }
             finally
             {

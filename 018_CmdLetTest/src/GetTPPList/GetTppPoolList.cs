@@ -18,9 +18,10 @@ namespace GetTPPList
     {
         static void setSSLCertificate()
         {
-            // Adds the handler to a process-wide callback, so every call adds it again and it
-            // affects all HTTPS requests in the process.
-            ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
+            // Sets the handler as the process-wide callback when none is set, and it affects all
+            // HTTPS requests in the process.
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
         }
         /// <summary>
         /// Accepts a certificate with no policy errors, or any certificate when the request goes to
@@ -56,6 +57,7 @@ namespace GetTPPList
             String fileName = @"\" + System.DateTime.Now.ToString("yyyy-MM-dd") + ".log";
             setSSLCertificate();
             String port = rKey.GetValue("edasport1").ToString();
+            rKey.Close();
             StorageInformation storageInformation = new StorageInformation();
             // The service listens on loopback, which is what lets the certificate callback accept
             // its certificate.
@@ -82,9 +84,9 @@ namespace GetTPPList
                         tpp.State = tpp_tmp.status;
                         tpp.Type = "Thin Provisioning Pool";
 
-                        // -1 in either capacity means unknown; the three text fields then stay
-                        // empty.
-                        if (tpp_tmp.usedCapacity == -1 || tpp_tmp.totalCapacity == -1)
+                        // -1 in either capacity means unknown, and a zero total gives no rate; the
+                        // three text fields then stay empty.
+                        if (tpp_tmp.usedCapacity == -1 || tpp_tmp.totalCapacity == -1 || tpp_tmp.totalCapacity == 0)
                         {
                             tpp.UsedCap = "";
                             tpp.TotalCap = "";
@@ -99,10 +101,12 @@ namespace GetTPPList
                             tpp.TotalCap = ((decimal)tpp_tmp.totalCapacity / 1024).ToString("f2");
                         }
 
-                        // Runs even when capacities are -1 and a zero total throws
-                        // DivideByZeroException, ending the whole listing through the general
-                        // catch.
-                        if ((((decimal)tpp_tmp.usedCapacity / (decimal)tpp_tmp.totalCapacity) * 100) >
+                        // With no rate the alarm state is "-".
+                        if (tpp.UsedRate == "")
+                        {
+                            tpp.AlarmState = "-";
+                        }
+                        else if ((((decimal)tpp_tmp.usedCapacity / (decimal)tpp_tmp.totalCapacity) * 100) >
                             ((decimal)tpp_tmp.warningThreadshould))
                         {
                             // Warning is tested first so a rate above both thresholds is reported
@@ -135,7 +139,7 @@ namespace GetTPPList
                 sw.WriteLine(modeString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " message " + e1.Message);
                 sw.Close();
                 fs.Close();
-                return;
+                throw;
             }
             catch (Exception e)
             {
@@ -148,6 +152,7 @@ namespace GetTPPList
                 sw.WriteLine(modeString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Source" + e.Source);
                 sw.Close();
                 fs.Close();
+                throw;
             }
             finally
             {

@@ -19,9 +19,10 @@ namespace GetTPPLUNList
     {
         private static void setSSLCertificate()
         {
-            // The handler is added with += each time a record is processed, so repeated calls
-            // stack duplicate handlers on the process-wide ServicePointManager.
-            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customCertificateValidation);            
+            // The handler is added to the process-wide ServicePointManager only when no callback
+            // is set, so repeated calls stack no duplicates.
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customCertificateValidation);            
         }
         public static bool customCertificateValidation(Object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
@@ -71,6 +72,7 @@ namespace GetTPPLUNList
 
             // 配合使用之Port號碼
             edasport1 = reg.GetValue("edasport1").ToString();
+            reg.Close();
 
             // Storage 資訊
             SI = new StorageInformation();
@@ -110,9 +112,9 @@ namespace GetTPPLUNList
                             tppLUNInfo.Type = volume_i.type;
                             tppLUNInfo.ExtremeCache = volume_i.extremeCache;
                             tppLUNInfo.UID = volume_i.uid;
-                            // A value of -1 in either capacity means it is unknown, so all three
-                            // size fields are left empty instead of showing negative numbers.
-                            if (volume_i.usedCapacity ==-1 || volume_i.totalCapacity == -1)
+                            // A value of -1 in either capacity means it is unknown, and a zero total
+                            // gives no rate, so all three size fields are left empty.
+                            if (volume_i.usedCapacity ==-1 || volume_i.totalCapacity == -1 || volume_i.totalCapacity == 0)
                             {
                                 tppLUNInfo.UsedCap = "";
                                 tppLUNInfo.TotalCap = "";
@@ -125,8 +127,7 @@ namespace GetTPPLUNList
                                 tppLUNInfo.UsedCap = ((decimal)volume_i.usedCapacity / 1024).ToString("f2");
                                 tppLUNInfo.TotalCap = ((decimal)volume_i.totalCapacity / 1024).ToString("f2");
                                 // Rate is used over total times 100, e.g. 512 used of 2048 gives
-                                // 25.00; a totalCapacity of 0 would throw DivideByZeroException,
-                                // caught below and logged.
+                                // 25.00.
                                 tppLUNInfo.UsedRate = ((decimal)volume_i.usedCapacity / (decimal)volume_i.totalCapacity * 100).ToString("f2");
                             }
                             index = 0;
@@ -136,8 +137,9 @@ namespace GetTPPLUNList
                             tppLUNInfo.TPPName = new string[volume_i.linkNumbers.Length];
                             foreach (int? num in volume_i.linkNumbers)
                             {                                                               // 將Storage 名稱與TPP 名稱合併於一字串中
-                                // Casting a null link number throws InvalidOperationException,
-                                // which ends the whole listing through the general catch.
+                                // A null link number names no pool.
+                                if (num == null)
+                                    continue;
                                 linknumber = (int)num;                                       // 作為顯示之名稱
                                 foreach (ThinProvisioningPoolConfig tpp_i in tpplist)
                                 {
@@ -154,8 +156,8 @@ namespace GetTPPLUNList
             }
             catch (PipelineStoppedException pe)
             {
-                // A stopped pipeline, for example from Select-Object -First, is logged rather than
-                // rethrown, so the cmdlet ends quietly.
+                // A stopped pipeline, for example from Select-Object -First, is logged, then
+                // rethrown so that the pipeline stops.
                 mylog = new FileStream(logPath + logName, FileMode.Append);
                 myswlog = new StreamWriter(mylog);
                 myswlog.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
@@ -163,6 +165,7 @@ namespace GetTPPLUNList
                 myswlog.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message " + pe.Message);
                 myswlog.Close();
                 mylog.Close();
+                throw;
             }
             catch (Exception e)
             {
@@ -174,6 +177,7 @@ namespace GetTPPLUNList
                 myswlog.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Source" + e.Source);
                 myswlog.Close();
                 mylog.Close();
+                throw;
             }
             finally
             {

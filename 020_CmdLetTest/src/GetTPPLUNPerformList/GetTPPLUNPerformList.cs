@@ -16,12 +16,13 @@ namespace GetTPPLUNPerformList
     {
         private static void setSSLCertificate()
         {
-            // Chains this check onto any callback already installed, so it runs alongside it;
-            // calling it on every record appends the same check again each time.
-            ServicePointManager.ServerCertificateValidationCallback = 
-                (RemoteCertificateValidationCallback)Delegate.
-                Combine(ServicePointManager.ServerCertificateValidationCallback, 
-                new RemoteCertificateValidationCallback(customCertificateValidation));
+            // Installed only when no callback is, since a chained check would override the
+            // verdict of a callback already installed.
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback = 
+                    (RemoteCertificateValidationCallback)Delegate.
+                    Combine(ServicePointManager.ServerCertificateValidationCallback, 
+                    new RemoteCertificateValidationCallback(customCertificateValidation));
         }
         public static bool customCertificateValidation(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
@@ -95,6 +96,7 @@ namespace GetTPPLUNPerformList
             setSSLCertificate();
 
             String port = hklmSoftware.GetValue("edasport1").ToString();
+            hklmSoftware.Close();
             
             StorageInformation siService = new StorageInformation();
             // The web service listens only on the local host, on the port stored in the registry.
@@ -229,6 +231,7 @@ namespace GetTPPLUNPerformList
                 DahetiLUNListLogFile.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message " + pse.Message);
                 DahetiLUNListLogFile.Close();
                 dahetiLUNListLogFilePath.Close();
+                throw;
             }
             catch (Exception ex)
             {
@@ -241,6 +244,7 @@ namespace GetTPPLUNPerformList
 
                 DahetiLUNListLogFile.Close();
                 dahetiLUNListLogFilePath.Close();
+                throw;
             }
             finally
             {

@@ -12,11 +12,12 @@ namespace GetUnassignedDiskList {
     [Cmdlet(VerbsCommon.Get, "UnassignedDiskList")]
     public class GetUnassignedDiskList : Cmdlet {
         private static void setSSLCertificate() {
-            // Delegate.Combine keeps any callback already registered; this one is appended, and
-            // the process-wide setting then applies to every HTTPS request made afterwards.
-            ServicePointManager.ServerCertificateValidationCallback =
-              (RemoteCertificateValidationCallback)
-              Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback, new RemoteCertificateValidationCallback(customCertificateValidation));
+            // Set only when no callback is registered, since a combined delegate returns only the
+            // last result; the process-wide setting then applies to every HTTPS request made afterwards.
+            if (ServicePointManager.ServerCertificateValidationCallback == null)
+                ServicePointManager.ServerCertificateValidationCallback =
+                  (RemoteCertificateValidationCallback)
+                  Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback, new RemoteCertificateValidationCallback(customCertificateValidation));
 
         }
 
@@ -63,6 +64,7 @@ namespace GetUnassignedDiskList {
 
             // Retrieving URL of ETERNUSMgr Web API
             string protPath = rk2.GetValue("edasport1").ToString();
+            rk2.Close();
             StorageInformation si = new StorageInformation();
             // The service is reached over loopback, which is what lets customCertificateValidation
             // accept its certificate.
@@ -107,7 +109,7 @@ namespace GetUnassignedDiskList {
             } catch (PipelineStoppedException pse) {
 
                 // Stopping the pipeline downstream surfaces here from WriteObject and is logged,
-                // not rethrown.
+                // then rethrown.
                 FileStream fs = new FileStream(folderPath + fileName, FileMode.Append);
                 StreamWriter sw = new StreamWriter(fs);
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
@@ -115,15 +117,17 @@ namespace GetUnassignedDiskList {
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message " + pse.Message);
                 sw.Close();
                 fs.Close();
+                throw;
             } catch (Exception e) {
-                // Any other failure is logged and swallowed, so the caller sees no error, only
-                // fewer or no objects.
+                // Any other failure is logged and rethrown, so the caller sees the error after
+                // the objects already written.
                 FileStream fs = new FileStream(folderPath + fileName, FileMode.Append);
                 StreamWriter sw = new StreamWriter(fs);
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Can't get Unassigned Disk Information");
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Error Messagge:" + e.ToString());
                 sw.Close();
                 fs.Close();
+                throw;
             } finally {
                 // 结束运行时间
                 DateTime endTime = DateTime.Now;

@@ -1,7 +1,8 @@
 // Stand-in for the Windows PowerShell console host, which does not run here. It takes
 // -Command "<command>; <command>" and runs its commands in turn as PowerShell would:
 // Add-PSSnapin <Name> loads the assembly that installutil registered under that name, and
-// <Verb-Noun> runs that cmdlet of the loaded snap-ins and prints what it wrote as Format-List does.
+// <Verb-Noun> runs that cmdlet of the loaded snap-ins and prints what it wrote as Format-List does,
+// or the error that ended it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -47,7 +48,18 @@ namespace PowerShellHost
                 Console.Error.WriteLine(words[0] + " : The term '" + words[0] + "' is not recognized as the name of a cmdlet, function, script file, or operable program. Check the spelling of the name, or if a path was included, verify that the path is correct and try again.");
                 return false;
             }
-            foreach (object written in ((Cmdlet)Activator.CreateInstance(cmdlet)).Invoke())
+            IEnumerable output;
+            try
+            {
+                output = ((Cmdlet)Activator.CreateInstance(cmdlet)).Invoke();
+            }
+            catch (Exception e)
+            {
+                // An error that ends the cmdlet is shown as PowerShell shows it, and fails the command.
+                Console.Error.WriteLine(words[0] + " : " + e.Message);
+                return false;
+            }
+            foreach (object written in output)
             {
                 PrintList(written);
             }
