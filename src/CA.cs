@@ -5,14 +5,14 @@ using System.Management;
 using System.Management.Automation;
 
 /// <summary>
-/// Plain holder for one authority entry; every property is a string with no checks, so null or
+/// Plain holder for one channel adapter; every property is a string with no checks, so null or
 /// empty values pass through unchanged to whatever reads them.
 /// </summary>
 class CA
 {
     string _ObjectName;  
     string _State;
-    string _type;
+    string _Type;
     string _CMName;
 
     public string ObjectName
@@ -38,18 +38,15 @@ class CA
             _State = value;
         }
     }
-    /// <summary>
-    /// Type is backed by _type, not _Type, unlike its sibling properties.
-    /// </summary>
     public string Type
     {
         get
         {
-            return _type;
+            return _Type;
         }
         set
         {
-            _type = value;
+            _Type = value;
         }
     }
     public string CMName
