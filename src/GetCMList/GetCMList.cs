@@ -23,7 +23,7 @@ namespace GetCMList   // namespace
         {
             if (ServicePointManager.ServerCertificateValidationCallback == null)
                 ServicePointManager.ServerCertificateValidationCallback 
-                    = System.Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback , new RemoteCertificateValidationCallback(customCertificateValidation)) as RemoteCertificateValidationCallback; 
+                    += new RemoteCertificateValidationCallback(customCertificateValidation);
         }
 
         // Accept valid certificates and the certificate of the local service
@@ -71,13 +71,13 @@ namespace GetCMList   // namespace
 
             String EdasPort1 = regkey.GetValue("edasport1").ToString();
             regkey.Close();
-            StorageInformation storageInfomation = new StorageInformation();
+            StorageInformation storageInformation = new StorageInformation();
             // Loopback host matches the rule in customCertificateValidation.
-            storageInfomation.Url = "https://127.0.0.1:" + EdasPort1 + "/edms/services/StorageInformation?wsdl";
+            storageInformation.Url = "https://127.0.0.1:" + EdasPort1 + "/edms/services/StorageInformation?wsdl";
 
             try
             {
-                StorageSystemConfig[] systems = storageInfomation.getStorageSystemList(); 
+                StorageSystemConfig[] systems = storageInformation.getStorageSystemList(); 
                 if (systems == null )
                 {
                     // The finally block still writes the run-time entry before returning.
@@ -97,7 +97,7 @@ namespace GetCMList   // namespace
                     }
                     
                     // Get a configuration of CM
-                    ControllerModuleConfig[] cms = storageInfomation.getControllerModuleList(ss.addess);
+                    ControllerModuleConfig[] cms = storageInformation.getControllerModuleList(ss.addess);
                     
                     if (cms == null)
                     {
