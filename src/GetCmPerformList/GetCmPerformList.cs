@@ -43,10 +43,10 @@ public class GetCmPerformList : Cmdlet
     /// still writes one record per controller module, with every metric set to "0.00", so the
     /// output lists each module.
     /// </summary>
-    protected void InitialCMPerform(StorageInformation p, StorageSystemConfig storage)
+    protected void InitialCMPerform(StorageInformation storageInformation, StorageSystemConfig storage)
     {
         // A null list writes nothing for this storage system.
-        ControllerModuleConfig[] controllerModules = p.getControllerModuleList(storage.addess);
+        ControllerModuleConfig[] controllerModules = storageInformation.getControllerModuleList(storage.addess);
 
         if (controllerModules != null)
         {
@@ -94,7 +94,7 @@ public class GetCmPerformList : Cmdlet
         // One log file per local calendar day, for example "2024-05-01.log", appended to by all
         // runs that day.
         filename = @"\" + System.DateTime.Now.ToString("yyyy-MM-dd") + ".log";
-        DateTime buildinStartTime = System.DateTime.Now;
+        DateTime startTime = System.DateTime.Now;
         // Must be registered before the first HTTPS call to the loopback service.
         setSSLCertificate();
         string portTemp = subKey.GetValue("edasport1").ToString();
@@ -200,7 +200,7 @@ public class GetCmPerformList : Cmdlet
                     else
                     {
                         // Busy share of CPU time, for example (1000 - 400) / 1000 * 100 = "60.00".
-                        cp.CPUUsedRatio = ((decimal)(controllerModule.totalCpuTime - controllerModule.idleCpuTime) / (decimal)controllerModule.totalCpuTime * 100).ToString("f2");
+                        cp.CPUUsedRatio = ((decimal)(controllerModule.totalCpuTime - controllerModule.idleCpuTime) / controllerModule.totalCpuTime * 100).ToString("f2");
                     }
                     base.WriteObject(cp);
                 }
@@ -231,8 +231,8 @@ public class GetCmPerformList : Cmdlet
         {
             // Runs on every path after the try block starts, including the early return; the time
             // is truncated to whole seconds.
-            DateTime buildinEndTime = System.DateTime.Now;
-            TimeSpan timeSpan = buildinEndTime - buildinStartTime;
+            DateTime endTime = System.DateTime.Now;
+            TimeSpan timeSpan = endTime - startTime;
             int costTime = (int)timeSpan.TotalSeconds;
             fs = new FileStream(directory + filename, FileMode.Append);
             sw = new StreamWriter(fs);
