@@ -7,9 +7,9 @@ using System.Xml.Serialization;
 
 internal class DiskPerformInfo
 {
-    public string FTRPRGName { get; set; }  // FTRPRGñº
-    public string DiskName { get; set; }    // ÉfÉBÉXÉNñº
-    public string UsedRatio { get; set; }   // ÉfÉBÉXÉNÉRÉìÉvÉäÇÃégópó¶
+    public string FTRPRGName { get; set; }
+    public string DiskName { get; set; }
+    public string UsedRatio { get; set; }
 }
 
 ///

@@ -191,8 +191,8 @@ namespace GetFTRPDiskPerformList {
         {
             // Get environment path from registry
             Microsoft.Win32.RegistryKey hklm = Microsoft.Win32.Registry.LocalMachine;
-            Microsoft.Win32.RegistryKey hkCU = hklm.OpenSubKey(@"SOFTWARE\Pelvitia\ETERNUS DX API\CurrentVersion");
-            string varPath = hkCU.GetValue("varPathName").ToString();
+            Microsoft.Win32.RegistryKey regKey = hklm.OpenSubKey(@"SOFTWARE\Pelvitia\ETERNUS DX API\CurrentVersion");
+            string varPath = regKey.GetValue("varPathName").ToString();
             string logPath = varPath + @"\var\Log";
 
             // If the Log folder does not exist, create a new one
@@ -211,8 +211,8 @@ namespace GetFTRPDiskPerformList {
 
             setSSLCertificate();
             // Get web service port information from registry
-            string portStr = hkCU.GetValue("edasport1").ToString();
-            hkCU.Close();
+            string portStr = regKey.GetValue("edasport1").ToString();
+            regKey.Close();
             // Set access URL of web service
             StorageInformation storageInformationServ = new StorageInformation();
             storageInformationServ.Url = "https://127.0.0.1:" + portStr
