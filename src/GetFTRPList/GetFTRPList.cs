@@ -54,8 +54,8 @@ namespace GetFTRPList
             rootKey.OpenSubKey(@"SOFTWARE\Pelvitia\ETERNUS DX API\CurrentVersion");
             // The log folder is derived from the registry value, e.g. "D:\Api" gives
             // "D:\Api\var\Log".
-            string objValue = key.GetValue("varPathName").ToString();
-            string logDirPath = objValue + "\\var\\Log";
+            string varPath = key.GetValue("varPathName").ToString();
+            string logDirPath = varPath + "\\var\\Log";
             string logFilePath;
             if (!System.IO.Directory.Exists(logDirPath))
             {
@@ -70,10 +70,10 @@ namespace GetFTRPList
             // the local host.
             setSSLCertificate();
             //EDMS接続ポート番号取得
-            string ss1 = key.GetValue("edasport1").ToString();
+            string port = key.GetValue("edasport1").ToString();
             key.Close();
             StorageInformation storageInformation = new StorageInformation();
-            storageInformation.Url = "https://127.0.0.1:" + ss1 + "/edms/services/StorageInformation?wsdl";
+            storageInformation.Url = "https://127.0.0.1:" + port + "/edms/services/StorageInformation?wsdl";
 
             try
             {
@@ -102,51 +102,51 @@ namespace GetFTRPList
 
                     foreach (FlexibleTierPoolConfig ftrpInfo in ftrp_Config_List)
                     {
-                        FTRP ftrpPropertyInfoList = new FTRP();
+                        FTRP ftrp = new FTRP();
                         // The storage name in brackets keeps pool names distinct across storage
                         // systems.
-                        ftrpPropertyInfoList.ObjectName = "[" + s.name + "] " + ftrpInfo.name;
-                        ftrpPropertyInfoList.Number = ftrpInfo.number;
-                        ftrpPropertyInfoList.State = ftrpInfo.status;
-                        ftrpPropertyInfoList.Type = "Flexible Tier Pool";
+                        ftrp.ObjectName = "[" + s.name + "] " + ftrpInfo.name;
+                        ftrp.Number = ftrpInfo.number;
+                        ftrp.State = ftrpInfo.status;
+                        ftrp.Type = "Flexible Tier Pool";
 
                         // A capacity of -1 marks an unknown value, and a zero total gives no rate;
                         // those pools get blank figures and the alarm state "-".
                         if (ftrpInfo.usedCapacity == -1 || ftrpInfo.totalCapacity == -1 || ftrpInfo.totalCapacity == 0)
                         {
-                            ftrpPropertyInfoList.TotalCap = "";
-                            ftrpPropertyInfoList.UsedCap = "";
-                            ftrpPropertyInfoList.UsedRate = "";
-                            ftrpPropertyInfoList.AlarmState = "-";
+                            ftrp.TotalCap = "";
+                            ftrp.UsedCap = "";
+                            ftrp.UsedRate = "";
+                            ftrp.AlarmState = "-";
                         }
                         else
                         {
                             // Capacities are divided by 1024 and shown with two decimals, e.g.
                             // 2048 becomes "2.00" and 512 becomes "0.50".
-                            ftrpPropertyInfoList.TotalCap = ((Decimal)ftrpInfo.totalCapacity / (Decimal)1024).ToString("f2");
-                            ftrpPropertyInfoList.UsedCap = ((Decimal)ftrpInfo.usedCapacity / (Decimal)1024).ToString("f2");
+                            ftrp.TotalCap = ((Decimal)ftrpInfo.totalCapacity / 1024).ToString("f2");
+                            ftrp.UsedCap = ((Decimal)ftrpInfo.usedCapacity / 1024).ToString("f2");
                             // Usage rate as a percentage, e.g. 512 of 2048 gives "25.00".
-                            ftrpPropertyInfoList.UsedRate = ((Decimal)ftrpInfo.usedCapacity / (Decimal)ftrpInfo.totalCapacity * 100).ToString("f2");
+                            ftrp.UsedRate = ((Decimal)ftrpInfo.usedCapacity / ftrpInfo.totalCapacity * 100).ToString("f2");
 
                             // The warning threshold is checked first, so a rate above both
                             // thresholds is reported as Warning. A rate exactly equal to a
                             // threshold does not reach that level.
-                            if (((Decimal)ftrpInfo.usedCapacity / (Decimal)ftrpInfo.totalCapacity * 100) > (Decimal)ftrpInfo.warningThreadshould)
+                            if (((Decimal)ftrpInfo.usedCapacity / ftrpInfo.totalCapacity * 100) > ftrpInfo.warningThreadshould)
                             {
-                                ftrpPropertyInfoList.AlarmState = "Warning";
+                                ftrp.AlarmState = "Warning";
                             }
-                            else if (((Decimal)ftrpInfo.usedCapacity / (Decimal)ftrpInfo.totalCapacity * 100) > (Decimal)ftrpInfo.attentionThreadshould)
+                            else if (((Decimal)ftrpInfo.usedCapacity / ftrpInfo.totalCapacity * 100) > ftrpInfo.attentionThreadshould)
                             {
-                                ftrpPropertyInfoList.AlarmState = "Caution";
+                                ftrp.AlarmState = "Caution";
                             }
                             else
                             {
-                                ftrpPropertyInfoList.AlarmState = "Normal";
+                                ftrp.AlarmState = "Normal";
                             }
                         }
-                        ftrpPropertyInfoList.StorageName = s.name;
+                        ftrp.StorageName = s.name;
                         //情報取得
-                        WriteObject(ftrpPropertyInfoList);
+                        WriteObject(ftrp);
                     }
                 }
             }
@@ -180,13 +180,13 @@ namespace GetFTRPList
             {
                 System.DateTime Time_of_End = System.DateTime.Now;
                 System.TimeSpan ts = Time_of_End - Time_of_Start;
-                int ss = (int)ts.TotalSeconds;
+                int execTime = (int)ts.TotalSeconds;
 
                 FileStream fs = new FileStream(logDirPath + logFilePath, FileMode.Append);
                 StreamWriter sw = new StreamWriter(fs);
                 // The run time is truncated to whole seconds; for example, 2.9 s is logged as "2
                 // sec".
-                sw.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", (System.DateTime.Now).ToLocalTime().ToString(), " The execution of FTRP Information costs", ss + " sec");
+                sw.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", (System.DateTime.Now).ToLocalTime().ToString(), " The execution of FTRP Information costs", execTime + " sec");
 
                 sw.Close();
                 fs.Close();
