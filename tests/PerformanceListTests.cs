@@ -59,7 +59,7 @@ namespace CmdLetTest.Tests
             {
                 rows.Add("Port " + p.ObjectName, Figures(p));
             }
-            Cmdlet[] volumeCmdlets = { new GetFTRPLUNPerformList.GetTPPLUNPerformList(), new GetRGLUNPerformList.GetRGLUNPerformList(), new GetTPPLUNPerformList.GetTPPLUNPerformList() };
+            Cmdlet[] volumeCmdlets = { new GetFTRPLUNPerformList.GetFTRPLUNPerformList(), new GetRGLUNPerformList.GetRGLUNPerformList(), new GetTPPLUNPerformList.GetTPPLUNPerformList() };
             foreach (Cmdlet cmdlet in volumeCmdlets)
             {
                 foreach (VolumePerformInfo v in Run<VolumePerformInfo>(cmdlet).Where(v => v.VolumeName.StartsWith(prefix)))
@@ -92,7 +92,7 @@ namespace CmdLetTest.Tests
         [Fact]
         public void GetFTRPLUNPerformListWritesTheFTRPVolumes()
         {
-            List<VolumePerformInfo> written = Run<VolumePerformInfo>(new GetFTRPLUNPerformList.GetTPPLUNPerformList());
+            List<VolumePerformInfo> written = Run<VolumePerformInfo>(new GetFTRPLUNPerformList.GetFTRPLUNPerformList());
             Assert.Equal(new[] { "[A] F0|" + Rates + "|" + Times }, written.Where(v => v.VolumeName.StartsWith("[A]")).Select(v => v.VolumeName + "|" + Figures(v)));
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using Microsoft.Win32;
 using System.IO;
-using GetFTRPLUNPerformList;
 
 namespace GetFTRPLUNPerformList
 {
@@ -11,7 +10,7 @@ namespace GetFTRPLUNPerformList
     /// status is "OK"; metrics are formatted strings with two decimals.
     /// </summary>
     [CmdletAttribute(VerbsCommon.Get, "FTRPLUNPerformList")]
-    public class GetTPPLUNPerformList : Cmdlet
+    public class GetFTRPLUNPerformList : Cmdlet
     {
         private static void setSSLCertificate()
         {
@@ -19,7 +18,6 @@ namespace GetFTRPLUNPerformList
             // a callback already set keeps its verdict and later runs add no copies.
             if (System.Net.ServicePointManager.ServerCertificateValidationCallback == null)
                 System.Net.ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
-            return;
         }
 
         public static bool customCertificateValidation(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
@@ -36,7 +34,7 @@ namespace GetFTRPLUNPerformList
         /// Emits a zero-filled record for every FTRP volume of one array, used when no header or
         /// volume performance data is available so each volume still appears once.
         /// </summary>
-        protected void IntialFTRPLUNPerform(VolumeConfig[] volumes, StorageSystemConfig storage)
+        protected void InitialFTRPLUNPerform(VolumeConfig[] volumes, StorageSystemConfig storage)
         {
             foreach (VolumeConfig volume in volumes)
             {
@@ -114,17 +112,17 @@ namespace GetFTRPLUNPerformList
                     {
                         // No performance header means no sample exists yet, so zeros are reported
                         // rather than skipping the array.
-                        IntialFTRPLUNPerform(volumes, system);  
+                        InitialFTRPLUNPerform(volumes, system);  
                         continue;
                     }
                     // Rates below divide by this difference; a zero interval gives zero rates
                     // instead of a division error.
                     long updateinterval = ph.latestUpdateTime - ph.previousUpdateTime;
 
-                    VolumePerformance[] associations = spObject.getVolumePerformance(system.addess, ph.generationId);
-                    if (associations == null)
+                    VolumePerformance[] volumePerformances = spObject.getVolumePerformance(system.addess, ph.generationId);
+                    if (volumePerformances == null)
                     {
-                        IntialFTRPLUNPerform(volumes, system);   
+                        InitialFTRPLUNPerform(volumes, system);   
                         continue;
                     }
 
@@ -135,7 +133,7 @@ namespace GetFTRPLUNPerformList
                             // Every association whose volumeNo matches is emitted, so duplicate
                             // numbers yield duplicate records and unmatched FTRP volumes yield
                             // none.
-                            foreach (VolumePerformance vp in associations)
+                            foreach (VolumePerformance vp in volumePerformances)
                             {
                                 if (vp.volumeNo == volume.number)
                                 {
@@ -153,29 +151,29 @@ namespace GetFTRPLUNPerformList
                                     }
                                     else
                                     {
-                                        vpi.ReadIOPS = ((decimal)vp.readIoCount / (decimal)updateinterval).ToString("f2");
-                                        vpi.WriteIOPS = ((decimal)vp.writeIoCount / (decimal)updateinterval).ToString("f2");
-                                        vpi.TotalIOPS = ((decimal)vp.totalIoCount / (decimal)updateinterval).ToString("f2");
-                                        vpi.OtherIOPS = ((decimal)vp.otherIo / (decimal)updateinterval).ToString("f2");
+                                        vpi.ReadIOPS = ((decimal)vp.readIoCount / updateinterval).ToString("f2");
+                                        vpi.WriteIOPS = ((decimal)vp.writeIoCount / updateinterval).ToString("f2");
+                                        vpi.TotalIOPS = ((decimal)vp.totalIoCount / updateinterval).ToString("f2");
+                                        vpi.OtherIOPS = ((decimal)vp.otherIo / updateinterval).ToString("f2");
                                         // Blocks are 512 bytes, so this is MiB per interval unit:
                                         // 2048 blocks over an interval of 1 gives 2048*512/1048576
                                         // = "1.00".
-                                        vpi.ReadThroughput = ((decimal)vp.readBlockCount * (decimal)512 / (decimal)1048576 / (decimal)updateinterval).ToString("f2");
-                                        vpi.WriteThroughput = ((decimal)vp.writeBlockCount * (decimal)512 / (decimal)1048576 / (decimal)updateinterval).ToString("f2");
-                                        vpi.TotalThroughput = ((decimal)vp.totalBlockCount * (decimal)512 / (decimal)1048576 / (decimal)updateinterval).ToString("f2");
+                                        vpi.ReadThroughput = ((decimal)vp.readBlockCount * 512 / 1048576 / updateinterval).ToString("f2");
+                                        vpi.WriteThroughput = ((decimal)vp.writeBlockCount * 512 / 1048576 / updateinterval).ToString("f2");
+                                        vpi.TotalThroughput = ((decimal)vp.totalBlockCount * 512 / 1048576 / updateinterval).ToString("f2");
                                     }
                                     // Average time per hit, e.g. a counter of 300 over 100 hits
                                     // gives "3.00"; zero counts give "0.00" to avoid dividing by
                                     // zero.
-                                    vpi.ReadCacheHitResponseTime = vp.readHitCount == 0 ? "0.00" : ((decimal)vp.readHitIoTimeCounter / (decimal)vp.readHitCount).ToString("f2");
-                                    vpi.WriteCacheHitResponseTime = vp.writeHitCount == 0 ? "0.00" : ((decimal)vp.writeHitIoTimeCounter / (decimal)vp.writeHitCount).ToString("f2");
-                                    vpi.ReadResponseTime = vp.readIoCount == 0 ? "0.00" : ((decimal)vp.readIoTimeCounter / (decimal)vp.readIoCount).ToString("f2");
-                                    vpi.WriteResponseTime = vp.writeIoCount == 0 ? "0.00" : ((decimal)vp.writeIoTimeCounter / (decimal)vp.writeIoCount).ToString("f2");
-                                    vpi.TotalResponseTime = vp.totalIoCount == 0 ? "0.00" : ((decimal)vp.totalIoTimeCounter / (decimal)vp.totalIoCount).ToString("f2");
+                                    vpi.ReadCacheHitResponseTime = vp.readHitCount == 0 ? "0.00" : ((decimal)vp.readHitIoTimeCounter / vp.readHitCount).ToString("f2");
+                                    vpi.WriteCacheHitResponseTime = vp.writeHitCount == 0 ? "0.00" : ((decimal)vp.writeHitIoTimeCounter / vp.writeHitCount).ToString("f2");
+                                    vpi.ReadResponseTime = vp.readIoCount == 0 ? "0.00" : ((decimal)vp.readIoTimeCounter / vp.readIoCount).ToString("f2");
+                                    vpi.WriteResponseTime = vp.writeIoCount == 0 ? "0.00" : ((decimal)vp.writeIoTimeCounter / vp.writeIoCount).ToString("f2");
+                                    vpi.TotalResponseTime = vp.totalIoCount == 0 ? "0.00" : ((decimal)vp.totalIoTimeCounter / vp.totalIoCount).ToString("f2");
                                     // Percentage of reads served from cache: 40 hits of 50 reads
                                     // gives "80.00".
-                                    vpi.ReadCacheHitRatio = vp.readIoCount == 0 ? "0.00" : ((decimal)vp.readHitCount / (decimal)vp.readIoCount * (decimal)100).ToString("f2");
-                                    vpi.WriteCacheHitRatio = vp.writeIoCount == 0 ? "0.00" : ((decimal)vp.writeHitCount / (decimal)vp.writeIoCount * (decimal)100).ToString("f2");
+                                    vpi.ReadCacheHitRatio = vp.readIoCount == 0 ? "0.00" : ((decimal)vp.readHitCount / vp.readIoCount * 100).ToString("f2");
+                                    vpi.WriteCacheHitRatio = vp.writeIoCount == 0 ? "0.00" : ((decimal)vp.writeHitCount / vp.writeIoCount * 100).ToString("f2");
                                     WriteObject(vpi);
                                 }
                             }
@@ -213,10 +211,10 @@ namespace GetFTRPLUNPerformList
                 DateTime EndTime = System.DateTime.Now;
                 TimeSpan ExTime = EndTime - startTime;
                 // Truncated to whole seconds, so a 0.9-second run logs "0 sec".
-                int InteralSec = (int)(ExTime.TotalSeconds);
+                int IntervalSec = (int)(ExTime.TotalSeconds);
                 FileStream stream = new FileStream(logPath + logFile, FileMode.Append);
                 StreamWriter writer = new StreamWriter(stream);
-                writer.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", DateTime.Now.ToLocalTime().ToString(), " The execution of FTRP LUN Performance costs", InteralSec.ToString() + " sec");
+                writer.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", DateTime.Now.ToLocalTime().ToString(), " The execution of FTRP LUN Performance costs", IntervalSec.ToString() + " sec");
                 writer.Close();
                 stream.Close();
             }
