@@ -53,7 +53,7 @@ namespace CmdLetTest.Tests
         [Fact]
         public void GetFTSPListWritesTheSubPoolsWithTheirPool()
         {
-            List<FTSP> written = Run<FTSP>(new GetFTSPList.GetFSRPList());
+            List<FTSP> written = Run<FTSP>(new GetFTSPList.GetFTSPList());
             FTSP subPool = written.Single(s => s.ObjectName == "[A] FW S0");
             Assert.Equal("0|0|Normal|2.00|0.50|25.00|[A] FW",
                 string.Join("|", subPool.PoolNumber, subPool.SubPoolNumber, subPool.State, subPool.TotalCap, subPool.UsedCap, subPool.UsedRate, subPool.FTRPName));
@@ -114,7 +114,7 @@ namespace CmdLetTest.Tests
         {
             FTRP pool = Run<FTRP>(new GetFTRPList.GetFTRPList()).Single(p => p.ObjectName == "[A] FU");
             Assert.Equal("|||-", string.Join("|", pool.TotalCap, pool.UsedCap, pool.UsedRate, pool.AlarmState));
-            FTSP subPool = Run<FTSP>(new GetFTSPList.GetFSRPList()).Single(s => s.ObjectName == "[A] FU S1");
+            FTSP subPool = Run<FTSP>(new GetFTSPList.GetFTSPList()).Single(s => s.ObjectName == "[A] FU S1");
             Assert.Equal("||", string.Join("|", subPool.TotalCap, subPool.UsedCap, subPool.UsedRate));
             List<TPP> tpps = Run<TPP>(new GetTPPList.GetTppPoolList());
             TPP tpp = tpps.Single(p => p.ObjectName == "[A] TU");

@@ -22,7 +22,7 @@ class FTSP
 namespace GetFTSPList
 {
     [Cmdlet(VerbsCommon.Get, "FTSPList")]
-    public class GetFSRPList : Cmdlet
+    public class GetFTSPList : Cmdlet
     {
         private static void setSSLCertificate()
         {
@@ -52,8 +52,8 @@ namespace GetFTSPList
             
             // Read info from registry
             RegistryKey reg = Registry.LocalMachine;
-            RegistryKey reg2 = reg.OpenSubKey("SOFTWARE\\Pelvitia\\ETERNUS DX API\\CurrentVersion");
-            String varPathName = reg2.GetValue("varPathName").ToString();
+            RegistryKey regKey = reg.OpenSubKey("SOFTWARE\\Pelvitia\\ETERNUS DX API\\CurrentVersion");
+            String varPathName = regKey.GetValue("varPathName").ToString();
 
             // Determine log file directory 
             String logDir = varPathName + "\\var\\Log";
@@ -73,19 +73,19 @@ namespace GetFTSPList
 
             // Determine port number
             String portNumber;
-            portNumber = reg2.GetValue("edasport1").ToString();
-            reg2.Close();
+            portNumber = regKey.GetValue("edasport1").ToString();
+            regKey.Close();
 
             // Get information from wsdl
-            StorageInformation wsdl = new StorageInformation();
+            StorageInformation storageInformation = new StorageInformation();
             // The service must listen on loopback, or the certificate callback rejects any
             // certificate with errors.
-            wsdl.Url = "https://127.0.0.1:" + portNumber + "/edms/services/StorageInformation?wsdl";
+            storageInformation.Url = "https://127.0.0.1:" + portNumber + "/edms/services/StorageInformation?wsdl";
             try
             {
                 // A null list ends the run quietly; the finally block still writes the run-time
                 // line.
-                StorageSystemConfig[] StorageSystems = wsdl.getStorageSystemList();
+                StorageSystemConfig[] StorageSystems = storageInformation.getStorageSystemList();
                 if(StorageSystems == null)
                 {
                     return;
@@ -102,27 +102,27 @@ namespace GetFTSPList
 
                     // Both lists are read per system; if either is null, that system contributes
                     // no output.
-                    FlexibleTierPoolConfig[] FTRPs = wsdl.getFlexibleTierPoolList(StorageSystem.addess);
+                    FlexibleTierPoolConfig[] FTRPs = storageInformation.getFlexibleTierPoolList(StorageSystem.addess);
                     if(FTRPs == null)
                     {
                         continue;
                     }
 
-                    FlexibleTierSubPoolConfig[] FTSPs = wsdl.getFlexibleTierSubPoolList(StorageSystem.addess);
+                    FlexibleTierSubPoolConfig[] FTSPs = storageInformation.getFlexibleTierSubPoolList(StorageSystem.addess);
                     if (FTSPs == null)
                     {
                         continue;
                     }
                     
                     FTSP FTSPOut;
-                    foreach (FlexibleTierSubPoolConfig FTSP in FTSPs)
+                    foreach (FlexibleTierSubPoolConfig ftsp in FTSPs)
                     {
                         FTSPOut = new FTSP();
 
-                        FTSPOut.State = FTSP.status;
+                        FTSPOut.State = ftsp.status;
                         // A value of -1 in either capacity means unknown, and a zero total gives no
                         // rate, so all three output fields become empty strings.
-                        if (FTSP.usedCapacity == -1 || FTSP.totalCapacity == -1 || FTSP.totalCapacity == 0)
+                        if (ftsp.usedCapacity == -1 || ftsp.totalCapacity == -1 || ftsp.totalCapacity == 0)
                         {
                             FTSPOut.UsedCap = "";
                             FTSPOut.TotalCap = "";
@@ -132,29 +132,29 @@ namespace GetFTSPList
                         {
                             // Capacities are divided by 1024 into GB with two decimals, e.g. used
                             // 2048 and total 4096 give "2.00", "4.00" and a rate of "50.00".
-                            FTSPOut.UsedCap = ((Decimal)FTSP.usedCapacity / 1024).ToString("f2");
-                            FTSPOut.TotalCap = ((Decimal)FTSP.totalCapacity / 1024).ToString("f2");
-                            FTSPOut.UsedRate = ((Decimal)FTSP.usedCapacity / (Decimal)FTSP.totalCapacity * 100).ToString("f2");
+                            FTSPOut.UsedCap = ((Decimal)ftsp.usedCapacity / 1024).ToString("f2");
+                            FTSPOut.TotalCap = ((Decimal)ftsp.totalCapacity / 1024).ToString("f2");
+                            FTSPOut.UsedRate = ((Decimal)ftsp.usedCapacity / ftsp.totalCapacity * 100).ToString("f2");
                         }
 
                         // The parent pool is found by matching its number with the sub-pool's
                         // linkNumber, and the first match wins. With no match, ObjectName and
                         // FTRPName stay null and PoolNumber stays 0, but the sub-pool is still
                         // written.
-                        foreach (FlexibleTierPoolConfig FTRP in FTRPs)
+                        foreach (FlexibleTierPoolConfig ftrp in FTRPs)
                         {
-                            if (FTRP.number == FTSP.linkNumber)
+                            if (ftrp.number == ftsp.linkNumber)
                             {
                                 // Names are prefixed with the storage system name in brackets so
                                 // that sub-pools from different systems stay distinguishable.
-                                FTSPOut.ObjectName = "[" + StorageSystem.name + "] " + FTRP.name + " " + FTSP.name;
-                                FTSPOut.FTRPName = "[" + StorageSystem.name + "] " + FTRP.name;
-                                FTSPOut.PoolNumber = FTRP.number;
+                                FTSPOut.ObjectName = "[" + StorageSystem.name + "] " + ftrp.name + " " + ftsp.name;
+                                FTSPOut.FTRPName = "[" + StorageSystem.name + "] " + ftrp.name;
+                                FTSPOut.PoolNumber = ftrp.number;
                                 break;
                             }
                         }
 
-                        FTSPOut.SubPoolNumber = FTSP.number;
+                        FTSPOut.SubPoolNumber = ftsp.number;
 
                         // Objects are written one at a time, so a stopped pipeline raises
                         // PipelineStoppedException here and lands in the first catch.
