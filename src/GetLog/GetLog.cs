@@ -29,16 +29,16 @@ namespace GetLog
                 while(fi.Length > 7)
                 {
                     FileInfo delfi = fi[0];
-                    DateTime TimeWork = fi[0].CreationTime;
+                    DateTime TimeOldest = fi[0].CreationTime;
 
                     // Linear scan for the earliest creation time; on a tie the first file in the
                     // listing is kept as the choice.
                     for (int i = 1; i < fi.Length; i++)
                     {
-                        DateTime TimeNow = fi[i].CreationTime; 
-                        if (DateTime.Compare(TimeNow, TimeWork) < 0)
+                        DateTime TimeCreated = fi[i].CreationTime; 
+                        if (DateTime.Compare(TimeCreated, TimeOldest) < 0)
                         {
-                            TimeWork = TimeNow;
+                            TimeOldest = TimeCreated;
                             delfi = fi[i];
                         }                            
                     }
