@@ -108,22 +108,22 @@ namespace GetPortList
                 // Caught separately from general errors so that a stopped pipeline is logged, then
                 // rethrown.
                 FileStream fs = new FileStream(LogPath + fileName, FileMode.Append);
-                StreamWriter s_W = new StreamWriter(fs);
-                s_W.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
-                s_W.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " InnerException" + ex.InnerException);
-                s_W.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message "+ ex.Message);
-                s_W.Close();
+                StreamWriter sw = new StreamWriter(fs);
+                sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
+                sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " InnerException" + ex.InnerException);
+                sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message "+ ex.Message);
+                sw.Close();
                 fs.Close();
                 throw;
             }//catch
             catch (Exception ex)
             {
                 FileStream fs = new FileStream(LogPath + fileName, FileMode.Append);
-                StreamWriter s_W = new StreamWriter(fs);
-                s_W.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Can't get Port Information");
-                s_W.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Error Message" + ex.ToString());
+                StreamWriter sw = new StreamWriter(fs);
+                sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Can't get Port Information");
+                sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Error Message" + ex.ToString());
 
-                s_W.Close();
+                sw.Close();
                 fs.Close();
                 throw;
             }//catch
@@ -133,13 +133,13 @@ namespace GetPortList
                 DateTime eTime = DateTime.Now;
                 TimeSpan conTime = (eTime - sTime);
                 // Truncated to whole seconds, so a run under one second is logged as 0 sec.
-                int elaps = (int)conTime.TotalSeconds;
+                int elapsed = (int)conTime.TotalSeconds;
                 //write time-count to the log
                 FileStream fs = new FileStream(LogPath + fileName, FileMode.Append);
-                StreamWriter s_W = new StreamWriter(fs);
-                s_W.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", DateTime.Now.ToLocalTime().ToString(), " The execution of Port Information costs", elaps.ToString() + " sec");
+                StreamWriter sw = new StreamWriter(fs);
+                sw.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", DateTime.Now.ToLocalTime().ToString(), " The execution of Port Information costs", elapsed.ToString() + " sec");
 
-                s_W.Close();
+                sw.Close();
                 fs.Close();
             }//finally
 
