@@ -41,7 +41,7 @@ namespace GetPortPerformList
         /// Emits one all-zero row per configured port so arrays without current data still list
         /// their ports. The names follow the same format as the measured rows.
         /// </summary>
-        protected void IntialPortPerform(PortConfig[] ports, StorageSystemConfig storage)
+        protected void InitialPortPerform(PortConfig[] ports, StorageSystemConfig storage)
         {
             foreach (PortConfig port in ports)
             {
@@ -87,7 +87,7 @@ namespace GetPortPerformList
             Boolean isExists_dir = System.IO.Directory.Exists(logPath);
             if (!isExists_dir)
             {
-                System.IO.Directory.CreateDirectory(@logPath);
+                System.IO.Directory.CreateDirectory(logPath);
             }
             //Make a log file
             monitor_filename = @"\" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
@@ -136,7 +136,7 @@ namespace GetPortPerformList
                     // row.
                     if (ph == null)
                     {
-                        IntialPortPerform(ports,ssc);
+                        InitialPortPerform(ports,ssc);
                         continue;
                     }
                     // The interval between the two latest samples, in the service's time units.
@@ -147,7 +147,7 @@ namespace GetPortPerformList
 
                     if (pp_refs == null)
                     {
-                        IntialPortPerform(ports, ssc);
+                        InitialPortPerform(ports, ssc);
                         continue;
                     }
                     foreach (PortPerformance pp in pp_refs)
@@ -170,16 +170,16 @@ namespace GetPortPerformList
                         }
                         else
                         {
-                            pp_ref.ReadIOPS = (Decimal.Parse(pp.readIoCount) / (Decimal)duration).ToString("f2");
-                            pp_ref.WriteIOPS = (Decimal.Parse(pp.writeIoCount) / (Decimal)duration).ToString("f2");
-                            pp_ref.TotalIOPS = (Decimal.Parse(pp.totalIoCount) / (Decimal)duration).ToString("f2");
-                            pp_ref.OtherIOPS = (Decimal.Parse(pp.otherIo) / (Decimal)duration).ToString("f2");
+                            pp_ref.ReadIOPS = (Decimal.Parse(pp.readIoCount) / duration).ToString("f2");
+                            pp_ref.WriteIOPS = (Decimal.Parse(pp.writeIoCount) / duration).ToString("f2");
+                            pp_ref.TotalIOPS = (Decimal.Parse(pp.totalIoCount) / duration).ToString("f2");
+                            pp_ref.OtherIOPS = (Decimal.Parse(pp.otherIo) / duration).ToString("f2");
                             // Blocks are 512 bytes, so MiB equals blocks times 512 divided by
                             // 1048576. For example, 20480 blocks over an interval of 10 gives 10
                             // MiB / 10 = 1.00.
-                            pp_ref.ReadThroughput = (Decimal.Parse(pp.readBlockCount) * sectorSize / (1024 * 1024) / (Decimal)duration).ToString("f2");
-                            pp_ref.WriteThroughput = (Decimal.Parse(pp.writeBlockCount) * sectorSize / (1024 * 1024) / (Decimal)duration).ToString("f2");
-                            pp_ref.TotalThroughput = (Decimal.Parse(pp.totalBlockCount) * sectorSize / (1024 * 1024) / (Decimal)duration).ToString("f2");
+                            pp_ref.ReadThroughput = (Decimal.Parse(pp.readBlockCount) * sectorSize / (1024 * 1024) / duration).ToString("f2");
+                            pp_ref.WriteThroughput = (Decimal.Parse(pp.writeBlockCount) * sectorSize / (1024 * 1024) / duration).ToString("f2");
+                            pp_ref.TotalThroughput = (Decimal.Parse(pp.totalBlockCount) * sectorSize / (1024 * 1024) / duration).ToString("f2");
 
                         }
                         // The average time per IO is the time counter divided by the IO count. The
@@ -210,7 +210,7 @@ namespace GetPortPerformList
             catch (PipelineStoppedException e1)
             {
                 // PipelineStoppedException is logged, then rethrown so that the pipeline stops.
-                fs = new FileStream(logPath + @monitor_filename, FileMode.Append);
+                fs = new FileStream(logPath + monitor_filename, FileMode.Append);
                 sw = new StreamWriter(fs);
 
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
@@ -225,7 +225,7 @@ namespace GetPortPerformList
             {
                 // Any other failure is logged, then rethrown. Rows already written stay in the
                 // output, and the caller sees the error.
-                fs = new FileStream(logPath + @monitor_filename, FileMode.Append);
+                fs = new FileStream(logPath + monitor_filename, FileMode.Append);
                 sw = new StreamWriter(fs);
 
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Can't get Port Performance");
@@ -242,7 +242,7 @@ namespace GetPortPerformList
                 TimeSpan time = end - start;
                 int second = (int)time.TotalSeconds;
 
-                fs = new FileStream(logPath + @monitor_filename, FileMode.Append);
+                fs = new FileStream(logPath + monitor_filename, FileMode.Append);
                 sw = new StreamWriter(fs);
 
                 sw.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", DateTime.Now.ToLocalTime().ToString(), " The execution of Port Performance costs", second + " sec");
