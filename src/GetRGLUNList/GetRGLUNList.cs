@@ -33,7 +33,7 @@ namespace GetRGLUNList
 
         protected override void ProcessRecord()
         {
-            DateTime systemtime1 = DateTime.Now;
+            DateTime startTime = DateTime.Now;
             //Get EDA Script Path
             RegistryKey edasoft = Registry.LocalMachine;
             RegistryKey edas = edasoft.OpenSubKey("SOFTWARE\\Pelvitia\\ETERNUS DX API\\CurrentVersion");
@@ -132,13 +132,13 @@ namespace GetRGLUNList
                     }
                 }
             }
-            catch (PipelineStoppedException PipeLie)
+            catch (PipelineStoppedException PipeLine)
             {
                 FileStream myFs = new FileStream(varLog + FilePath, FileMode.Append);
                 StreamWriter myWriter = new StreamWriter(myFs);
                 myWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
-                myWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " InnerException" + PipeLie.InnerException);
-                myWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " message " + PipeLie.Message);
+                myWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " InnerException" + PipeLine.InnerException);
+                myWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " message " + PipeLine.Message);
                 myWriter.Close();
                 myFs.Close();
                 throw;
@@ -159,8 +159,8 @@ namespace GetRGLUNList
             {
                 // This runs on every exit path, including the early return and both catches. The
                 // seconds are truncated, so 2.9 s is logged as 2 sec.
-                DateTime systemtime2 = DateTime.Now;
-                var time = systemtime2 - systemtime1;
+                DateTime endTime = DateTime.Now;
+                var time = endTime - startTime;
                 int exectime = (int)time.TotalSeconds;
                 FileStream myFs = new FileStream(varLog + FilePath, FileMode.Append);
                 StreamWriter myWriter = new StreamWriter(myFs);
