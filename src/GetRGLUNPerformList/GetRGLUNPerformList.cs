@@ -26,7 +26,7 @@ namespace GetRGLUNPerformList
         protected override void ProcessRecord()
         {
             // Start time used by the finally block to log the run duration.
-            DateTime beforDT = System.DateTime.Now;
+            DateTime beforeDT = System.DateTime.Now;
             // Loading log configration
             RegistryKey regLocalKey = Registry.LocalMachine;
             RegistryKey regKey = regLocalKey.OpenSubKey(@"SOFTWARE\Pelvitia\ETERNUS DX API\CurrentVersion");
@@ -101,7 +101,7 @@ namespace GetRGLUNPerformList
                         // When no performance header is available, every RAID volume is still
                         // written out with all-zero values. Callers therefore always see the same
                         // volume set.
-                        IntialRGLUNPerform(vcs,ssc);
+                        InitialRGLUNPerform(vcs,ssc);
                         continue;
                     }
 
@@ -114,7 +114,7 @@ namespace GetRGLUNPerformList
                     {
                         // Missing volume performance data falls back to the same all-zero output
                         // as a missing header.
-                        IntialRGLUNPerform(vcs,ssc);
+                        InitialRGLUNPerform(vcs,ssc);
                         continue;
                     }
 
@@ -122,7 +122,7 @@ namespace GetRGLUNPerformList
                     foreach (VolumeConfig vc in vcs)
                     {
                         // Volumes whose linkType is anything other than "RAID" are skipped. The
-                        // same filter is applied in IntialRGLUNPerform so both paths emit the same
+                        // same filter is applied in InitialRGLUNPerform so both paths emit the same
                         // volumes.
                         if (vc.linkType != "RAID")
                         {
@@ -223,7 +223,7 @@ namespace GetRGLUNPerformList
                 // This runs on every exit path, including the early return, so each invocation
                 // logs its duration.
                 DateTime afterDT = System.DateTime.Now;
-                TimeSpan ts = afterDT.Subtract(beforDT);
+                TimeSpan ts = afterDT.Subtract(beforeDT);
                 // The cast truncates, so any run under one second is logged as 0 sec.
                 int esTime = (int)ts.TotalSeconds;
 
@@ -260,7 +260,7 @@ namespace GetRGLUNPerformList
         /// Emits one zero-filled VolumePerformInfo per RAID volume. It is used when no performance
         /// sample exists, so the volume list stays complete.
         /// </summary>
-        protected void IntialRGLUNPerform(VolumeConfig[] volumes,StorageSystemConfig storage)
+        protected void InitialRGLUNPerform(VolumeConfig[] volumes,StorageSystemConfig storage)
         {
             foreach (VolumeConfig vc in volumes)
             {
