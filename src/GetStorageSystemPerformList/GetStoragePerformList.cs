@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Management.Automation;
 using System.Net;
 using System.Web.Services.Protocols;
-using GetStorageSystemPerformList;
 using Microsoft.Win32;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
@@ -19,9 +18,8 @@ namespace GetStorageSystemPerformList
         /// </summary>
         private static void setSSLCertificate() {
             if (ServicePointManager.ServerCertificateValidationCallback == null)
-                ServicePointManager.ServerCertificateValidationCallback =(RemoteCertificateValidationCallback)
-                        Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback,
-                                         new RemoteCertificateValidationCallback(customCertificateValidation));
+                ServicePointManager.ServerCertificateValidationCallback +=
+                    new RemoteCertificateValidationCallback(customCertificateValidation);
         }
 
         /// <summary>
@@ -93,8 +91,8 @@ namespace GetStorageSystemPerformList
             RegistryKey root = Registry.LocalMachine;
             // Missing registry values make the following calls throw before the try block, so
             // nothing is logged for that case.
-            RegistryKey ddtSetting = root.OpenSubKey("SOFTWARE\\Pelvitia\\ETERNUS DX API\\CurrentVersion");
-            string strVarPath = ddtSetting.GetValue("varPathName").ToString();
+            RegistryKey regKey = root.OpenSubKey("SOFTWARE\\Pelvitia\\ETERNUS DX API\\CurrentVersion");
+            string strVarPath = regKey.GetValue("varPathName").ToString();
             string LogPath = strVarPath + "\\var\\Log";
             if (!System.IO.Directory.Exists(LogPath))
             {
@@ -102,12 +100,12 @@ namespace GetStorageSystemPerformList
             }
             // One log file is kept per local calendar day and appended to on every run.
             string logFileName = "\\" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
-            DateTime time1 = DateTime.Now;
+            DateTime startTime = DateTime.Now;
             // The certificate callback must be in place before the first HTTPS call to the local
             // service.
             setSSLCertificate();
-            string port = ddtSetting.GetValue("edasport1").ToString();
-            ddtSetting.Close();
+            string port = regKey.GetValue("edasport1").ToString();
+            regKey.Close();
             StorageInformation storageInfo = new StorageInformation();
             // The service is always addressed on the loopback address, which is what lets the
             // certificate callback accept it.
@@ -245,16 +243,16 @@ namespace GetStorageSystemPerformList
                         // Times are summed over all controller modules, so the ratio is weighted
                         // by each module's total time rather than averaged per module.
                         long totalCPUTime = 0;
-                        long idelCPUTime = 0;
+                        long idleCPUTime = 0;
                         foreach (ControllerModulePerformance cm in cmPerform)
                         {
                             totalCPUTime += cm.totalCpuTime;
-                            idelCPUTime += cm.idleCpuTime;
+                            idleCPUTime += cm.idleCpuTime;
                         }
                         // Used time is total minus idle, as a percentage. For example, total 1000
                         // and idle 250 gives 75.00. An empty array leaves the total at 0 and
                         // yields "0.00".
-                        perfInfo.CPUUsedRatio = totalCPUTime == 0 ? "0.00" : (decimal.Parse((totalCPUTime - idelCPUTime).ToString()) / totalCPUTime * 100).ToString("f2");
+                        perfInfo.CPUUsedRatio = totalCPUTime == 0 ? "0.00" : ((decimal)(totalCPUTime - idleCPUTime) / totalCPUTime * 100).ToString("f2");
                     }
 
                     WriteObject(perfInfo);
@@ -290,8 +288,8 @@ namespace GetStorageSystemPerformList
             {
                 // This runs on every path, including the early return, so each invocation logs its
                 // duration in whole seconds, truncated.
-                DateTime time2 = DateTime.Now;
-                TimeSpan timeSpan = (time2 - time1);
+                DateTime endTime = DateTime.Now;
+                TimeSpan timeSpan = (endTime - startTime);
                 int interval = (int)timeSpan.TotalSeconds;
                 System.IO.FileStream fs = new System.IO.FileStream(LogPath + logFileName, System.IO.FileMode.Append);
                 System.IO.StreamWriter sw = new System.IO.StreamWriter(fs);
