@@ -1,4 +1,3 @@
-using System.Data.SqlClient;
 using System.Net;
 
 
@@ -17,11 +16,7 @@ namespace RTMCore {
         private string _state;
         private string _firmwareVersion;
         private string _controlURL;
-        /// <summary>
-        /// The misspelled field name is private only; callers reach it through ManagementState, so
-        /// renaming it changes no public member.
-        /// </summary>
-        private string _mangagementState;
+        private string _managementState;
         /// <summary>
         /// Disks and OperationDisks are independent setters; nothing here keeps OperationDisks at
         /// or below Disks.
@@ -75,8 +70,8 @@ namespace RTMCore {
 
 
         public string ManagementState {
-            get { return _mangagementState; }
-            set { _mangagementState = value; }
+            get { return _managementState; }
+            set { _managementState = value; }
         }
 
         public int Disks {

@@ -52,9 +52,9 @@ namespace GetStorageSystemList
             String LogName;
             
             //Log DirectoriのCheck
-            Boolean LogDirzExit = Directory.Exists(varPathLog);
+            Boolean LogDirExists = Directory.Exists(varPathLog);
             
-            if (!LogDirzExit)
+            if (!LogDirExists)
             {
                 // The directory must exist before the catch and finally blocks append to the log;
                 // FileStream does not create folders.
@@ -66,34 +66,34 @@ namespace GetStorageSystemList
             setSSLCertificate();
             String portNumber = CompleteKey.GetValue("edasport1").ToString();
             CompleteKey.Close();
-            StorageInformation master = new StorageInformation();
-            master.Url = "https://127.0.0.1:" + portNumber + "/edms/services/StorageInformation?wsdl";
+            StorageInformation storageInformation = new StorageInformation();
+            storageInformation.Url = "https://127.0.0.1:" + portNumber + "/edms/services/StorageInformation?wsdl";
             try
             {
-                StorageSystemConfig[] systemRecoed = master.getStorageSystemList();
+                StorageSystemConfig[] systemRecord = storageInformation.getStorageSystemList();
 
                 // A null list produces no output, but the finally block still writes the run time.
-                if (systemRecoed == null)
+                if (systemRecord == null)
                 {
                     return;
                 }
 
                 //公式マニュアルI-45
-                foreach (StorageSystemConfig siglestorage in systemRecoed)
+                foreach (StorageSystemConfig singleStorage in systemRecord)
                 {
                     //CmdletOutput用宣言
                     StorageInfo StorageData = new StorageInfo();
-                    StorageData.StorageName = siglestorage.name;
-                    StorageData.IPAddress = siglestorage.addess;
-                    StorageData.ProductID = siglestorage.productId;
-                    StorageData.SerialNumber = siglestorage.serialNumber;
-                    StorageData.BoxID = siglestorage.id;
-                    StorageData.State = siglestorage.status;
-                    StorageData.FirmwareVersion = siglestorage.firmwareVersion;
-                    StorageData.ControlURL = siglestorage.controlURL;
-                    StorageData.ManagementState = siglestorage.managementStatus;
+                    StorageData.StorageName = singleStorage.name;
+                    StorageData.IPAddress = singleStorage.addess;
+                    StorageData.ProductID = singleStorage.productId;
+                    StorageData.SerialNumber = singleStorage.serialNumber;
+                    StorageData.BoxID = singleStorage.id;
+                    StorageData.State = singleStorage.status;
+                    StorageData.FirmwareVersion = singleStorage.firmwareVersion;
+                    StorageData.ControlURL = singleStorage.controlURL;
+                    StorageData.ManagementState = singleStorage.managementStatus;
                     //Diskの情報
-                    DiskConfig[] diskRecord = master.getDiskList(siglestorage.addess);
+                    DiskConfig[] diskRecord = storageInformation.getDiskList(singleStorage.addess);
                     if (diskRecord == null)
                     {
                         StorageData.Disks = 0;
@@ -114,10 +114,10 @@ namespace GetStorageSystemList
                         }
                     }
                     //Perfomnance
-                    StoragePerformance masterPerformance = new StoragePerformance();
-                    masterPerformance.Url = "https://127.0.0.1:" + portNumber + "/edms/services/StoragePerformance?wsdl";
-                    PerformanceHeader hedaeRecord = masterPerformance.getPerformanceHeader(siglestorage.addess);
-                    if (hedaeRecord == null)
+                    StoragePerformance storagePerformance = new StoragePerformance();
+                    storagePerformance.Url = "https://127.0.0.1:" + portNumber + "/edms/services/StoragePerformance?wsdl";
+                    PerformanceHeader headerRecord = storagePerformance.getPerformanceHeader(singleStorage.addess);
+                    if (headerRecord == null)
                     {
                         // With no performance header, this fixed string is reported in place of an
                         // update time.
@@ -125,10 +125,10 @@ namespace GetStorageSystemList
                     }
                     else
                     {
-                        StorageData.PerformanceCounter = hedaeRecord.latestUpdateTime.ToString();
+                        StorageData.PerformanceCounter = headerRecord.latestUpdateTime.ToString();
                     }
                     //Count the CMS
-                    ControllerModuleConfig[] controlRecord = master.getControllerModuleList(siglestorage.addess);
+                    ControllerModuleConfig[] controlRecord = storageInformation.getControllerModuleList(singleStorage.addess);
                     if (controlRecord == null)
                     {
                         StorageData.CMS = 0;
@@ -139,7 +139,7 @@ namespace GetStorageSystemList
                     }
 
                     //Count the LUNs
-                    VolumeConfig[] lunRecord = master.getVolumeList(siglestorage.addess);
+                    VolumeConfig[] lunRecord = storageInformation.getVolumeList(singleStorage.addess);
                     if (lunRecord == null)
                     {
                         StorageData.LUNS = 0;
@@ -180,14 +180,14 @@ namespace GetStorageSystemList
             finally
             {
                 DateTime EndTime = DateTime.Now;
-                TimeSpan spandTime = EndTime - StartTime;
+                TimeSpan spanTime = EndTime - StartTime;
                 // The cast truncates, e.g. 2.9 seconds is logged as 2 sec.
-                int usdTime = (int)spandTime.TotalSeconds;
+                int usedTime = (int)spanTime.TotalSeconds;
                 FileStream Log = new FileStream(varPathLog + LogName, FileMode.Append);
                 StreamWriter LogWriter = new StreamWriter(Log);
                 // Columns are left-aligned to 15, 20 and 45 characters and the time is
                 // right-aligned to 8.
-                LogWriter.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", DateTime.Now.ToLocalTime().ToString(), " The execution of Storage Information costs" , usdTime + " sec");
+                LogWriter.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", DateTime.Now.ToLocalTime().ToString(), " The execution of Storage Information costs" , usedTime + " sec");
                 LogWriter.Close();
                 Log.Close();
             }
