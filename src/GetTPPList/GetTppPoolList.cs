@@ -48,7 +48,7 @@ namespace GetTPPList
             String logDir = varpath+"\\var\\Log";
             FileStream fs;
             StreamWriter sw;
-            String modeString;
+            String formatString;
             bool IsExists = System.IO.Directory.Exists(logDir);
             if (!IsExists)
                 System.IO.Directory.CreateDirectory(logDir);
@@ -76,17 +76,17 @@ namespace GetTPPList
                     ThinProvisioningPoolConfig[] tppList = storageInformation.getThinProvisioningPoolList(system.addess);
                     if (tppList == null)
                         continue;
-                    foreach (ThinProvisioningPoolConfig tpp_tmp in tppList)
+                    foreach (ThinProvisioningPoolConfig tppConfig in tppList)
                     {
                         TPP tpp = new TPP();
-                        tpp.ObjectName = "[" + system.name + "] " + tpp_tmp.name;
-                        tpp.Number = tpp_tmp.number;
-                        tpp.State = tpp_tmp.status;
+                        tpp.ObjectName = "[" + system.name + "] " + tppConfig.name;
+                        tpp.Number = tppConfig.number;
+                        tpp.State = tppConfig.status;
                         tpp.Type = "Thin Provisioning Pool";
 
                         // -1 in either capacity means unknown, and a zero total gives no rate; the
                         // three text fields then stay empty.
-                        if (tpp_tmp.usedCapacity == -1 || tpp_tmp.totalCapacity == -1 || tpp_tmp.totalCapacity == 0)
+                        if (tppConfig.usedCapacity == -1 || tppConfig.totalCapacity == -1 || tppConfig.totalCapacity == 0)
                         {
                             tpp.UsedCap = "";
                             tpp.TotalCap = "";
@@ -96,9 +96,9 @@ namespace GetTPPList
                         {
                             // Percentage with two decimals, e.g. used 512 of total 2048 gives
                             // "25.00"; capacities divided by 1024 give 0.50 and 2.00.
-                            tpp.UsedRate = (((decimal)tpp_tmp.usedCapacity / (decimal)tpp_tmp.totalCapacity) * 100).ToString("f2");
-                            tpp.UsedCap = ((decimal)tpp_tmp.usedCapacity / 1024).ToString("f2");
-                            tpp.TotalCap = ((decimal)tpp_tmp.totalCapacity / 1024).ToString("f2");
+                            tpp.UsedRate = (((decimal)tppConfig.usedCapacity / tppConfig.totalCapacity) * 100).ToString("f2");
+                            tpp.UsedCap = ((decimal)tppConfig.usedCapacity / 1024).ToString("f2");
+                            tpp.TotalCap = ((decimal)tppConfig.totalCapacity / 1024).ToString("f2");
                         }
 
                         // With no rate the alarm state is "-".
@@ -106,15 +106,15 @@ namespace GetTPPList
                         {
                             tpp.AlarmState = "-";
                         }
-                        else if ((((decimal)tpp_tmp.usedCapacity / (decimal)tpp_tmp.totalCapacity) * 100) >
-                            ((decimal)tpp_tmp.warningThreadshould))
+                        else if ((((decimal)tppConfig.usedCapacity / tppConfig.totalCapacity) * 100) >
+                            tppConfig.warningThreadshould)
                         {
                             // Warning is tested first so a rate above both thresholds is reported
                             // as Warning, not Caution.
                             tpp.AlarmState = "Warning";
                         }
-                        else if ((((decimal)tpp_tmp.usedCapacity / (decimal)tpp_tmp.totalCapacity) * 100) >
-                            ((decimal)tpp_tmp.attentionThreadshould))
+                        else if ((((decimal)tppConfig.usedCapacity / tppConfig.totalCapacity) * 100) >
+                            tppConfig.attentionThreadshould)
                         {
                             tpp.AlarmState = "Caution";
                         }
@@ -133,10 +133,10 @@ namespace GetTPPList
                 // finally block still logs the run time.
                 fs = new FileStream(logDir + fileName, FileMode.Append);
                 sw = new StreamWriter(fs);
-                modeString = "{0,-15}{1,-20}{2,-45}";
-                sw.WriteLine(modeString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
-                sw.WriteLine(modeString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " InnerException" + e1.InnerException);
-                sw.WriteLine(modeString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " message " + e1.Message);
+                formatString = "{0,-15}{1,-20}{2,-45}";
+                sw.WriteLine(formatString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
+                sw.WriteLine(formatString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " InnerException" + e1.InnerException);
+                sw.WriteLine(formatString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " message " + e1.Message);
                 sw.Close();
                 fs.Close();
                 throw;
@@ -145,11 +145,11 @@ namespace GetTPPList
             {
                 fs = new FileStream(logDir + fileName, FileMode.Append);
                 sw = new StreamWriter(fs);
-                modeString = "{0,-15}{1,-20}{2,-45}";
-                sw.WriteLine(modeString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Can't get TPP Information");
-                sw.WriteLine(modeString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Error Messagge:" + e.ToString());
-                sw.WriteLine(modeString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " InnerExpcetion" + e.InnerException);
-                sw.WriteLine(modeString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Source" + e.Source);
+                formatString = "{0,-15}{1,-20}{2,-45}";
+                sw.WriteLine(formatString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Can't get TPP Information");
+                sw.WriteLine(formatString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Error Messagge:" + e.ToString());
+                sw.WriteLine(formatString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " InnerExpcetion" + e.InnerException);
+                sw.WriteLine(formatString, "[Error]", System.DateTime.Now.ToLocalTime().ToString(), " Source" + e.Source);
                 sw.Close();
                 fs.Close();
                 throw;
@@ -164,8 +164,8 @@ namespace GetTPPList
                 // Written on every exit, including the early return when the system list is null.
                 fs = new FileStream(logDir + fileName, FileMode.Append);
                 sw = new StreamWriter(fs);
-                modeString = "{0,-15}{1,-20}{2,-45}{3,8}";
-                sw.WriteLine(modeString, "[Information]", System.DateTime.Now.ToLocalTime().ToString(),
+                formatString = "{0,-15}{1,-20}{2,-45}{3,8}";
+                sw.WriteLine(formatString, "[Information]", System.DateTime.Now.ToLocalTime().ToString(),
                     " The execution of TPP Information costs", sec + " sec");
                 sw.Close();
                 fs.Close();
