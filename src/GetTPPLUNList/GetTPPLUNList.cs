@@ -50,13 +50,10 @@ namespace GetTPPLUNList
             string edasport1;
             StorageInformation SI;
             StorageSystemConfig[] storagelist;
-            StorageSystemConfig storage;
             VolumeConfig[] volumelist;
             ThinProvisioningPoolConfig[] tpplist;
-            VolumeConfig volume;
             TPPLUN tppLUNInfo;
             int index,linknumber;
-            ThinProvisioningPoolConfig tpp;
             
             if (!Directory.Exists(logPath))  //如果logPath路徑不存在時建立
             {
@@ -77,7 +74,7 @@ namespace GetTPPLUNList
             // Storage 資訊
             SI = new StorageInformation();
             
-            SI.Url = "https://" + "127.0.0.1" + ":" + edasport1.ToString() + "/edms/services/StorageInformation?wsdl";
+            SI.Url = "https://127.0.0.1:" + edasport1 + "/edms/services/StorageInformation?wsdl";
 
 
             try
@@ -128,7 +125,7 @@ namespace GetTPPLUNList
                                 tppLUNInfo.TotalCap = ((decimal)volume_i.totalCapacity / 1024).ToString("f2");
                                 // Rate is used over total times 100, e.g. 512 used of 2048 gives
                                 // 25.00.
-                                tppLUNInfo.UsedRate = ((decimal)volume_i.usedCapacity / (decimal)volume_i.totalCapacity * 100).ToString("f2");
+                                tppLUNInfo.UsedRate = ((decimal)volume_i.usedCapacity / volume_i.totalCapacity * 100).ToString("f2");
                             }
                             index = 0;
                             // The array is sized to the number of links; a link with no matching
@@ -182,7 +179,7 @@ namespace GetTPPLUNList
             finally
             {
                 // 	資料寫到log檔
-                DateTime scriptEndTime = DateTime.Now; ;
+                DateTime scriptEndTime = DateTime.Now;
                 TimeSpan scriptExecTime = scriptEndTime - scriptStartTime;
                 int sec = (int)scriptExecTime.TotalSeconds;
                 // The run time is appended to the daily log on every exit, including the early
