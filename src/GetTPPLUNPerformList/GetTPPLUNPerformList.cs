@@ -19,10 +19,8 @@ namespace GetTPPLUNPerformList
             // Installed only when no callback is, since a chained check would override the
             // verdict of a callback already installed.
             if (ServicePointManager.ServerCertificateValidationCallback == null)
-                ServicePointManager.ServerCertificateValidationCallback = 
-                    (RemoteCertificateValidationCallback)Delegate.
-                    Combine(ServicePointManager.ServerCertificateValidationCallback, 
-                    new RemoteCertificateValidationCallback(customCertificateValidation));
+                ServicePointManager.ServerCertificateValidationCallback +=
+                    new RemoteCertificateValidationCallback(customCertificateValidation);
         }
         public static bool customCertificateValidation(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
@@ -42,31 +40,31 @@ namespace GetTPPLUNPerformList
         /// Writes one all-zero record for every volume whose linkType is "TPP", so those volumes
         /// still show up when the array has no performance header or data.
         /// </summary>
-        protected void IntialTPPLUNPerform(VolumeConfig[] volumes, StorageSystemConfig storage)
+        protected void InitialTPPLUNPerform(VolumeConfig[] volumes, StorageSystemConfig storage)
         {
             foreach (VolumeConfig volume in volumes)
             {
                 if (volume.linkType == "TPP")
                 {
-                    VolumePerformInfo meraTPPLun = new VolumePerformInfo();
+                    VolumePerformInfo tppLunPerformInfo = new VolumePerformInfo();
                     // Names follow the form "[storage] volume", the same as the measured records,
                     // so rows from either path look alike.
-                    meraTPPLun.VolumeName = "[" + storage.name + "] " + volume.name;
-                    meraTPPLun.ReadIOPS = "0.00";
-                    meraTPPLun.WriteIOPS = "0.00";
-                    meraTPPLun.TotalIOPS = "0.00";
-                    meraTPPLun.OtherIOPS = "0.00";
-                    meraTPPLun.ReadThroughput = "0.00";
-                    meraTPPLun.WriteThroughput = "0.00";
-                    meraTPPLun.TotalThroughput = "0.00";
-                    meraTPPLun.ReadCacheHitResponseTime = "0.00";
-                    meraTPPLun.WriteCacheHitResponseTime = "0.00";
-                    meraTPPLun.ReadResponseTime = "0.00";
-                    meraTPPLun.WriteResponseTime = "0.00";
-                    meraTPPLun.TotalResponseTime = "0.00";
-                    meraTPPLun.ReadCacheHitRatio = "0.00";
-                    meraTPPLun.WriteCacheHitRatio = "0.00";
-                    WriteObject(meraTPPLun);
+                    tppLunPerformInfo.VolumeName = "[" + storage.name + "] " + volume.name;
+                    tppLunPerformInfo.ReadIOPS = "0.00";
+                    tppLunPerformInfo.WriteIOPS = "0.00";
+                    tppLunPerformInfo.TotalIOPS = "0.00";
+                    tppLunPerformInfo.OtherIOPS = "0.00";
+                    tppLunPerformInfo.ReadThroughput = "0.00";
+                    tppLunPerformInfo.WriteThroughput = "0.00";
+                    tppLunPerformInfo.TotalThroughput = "0.00";
+                    tppLunPerformInfo.ReadCacheHitResponseTime = "0.00";
+                    tppLunPerformInfo.WriteCacheHitResponseTime = "0.00";
+                    tppLunPerformInfo.ReadResponseTime = "0.00";
+                    tppLunPerformInfo.WriteResponseTime = "0.00";
+                    tppLunPerformInfo.TotalResponseTime = "0.00";
+                    tppLunPerformInfo.ReadCacheHitRatio = "0.00";
+                    tppLunPerformInfo.WriteCacheHitRatio = "0.00";
+                    WriteObject(tppLunPerformInfo);
                 }
             }
         }
@@ -105,9 +103,7 @@ namespace GetTPPLUNPerformList
             
             try
             {
-                StorageSystemConfig[] storageSystems = null;
-
-                storageSystems = siService.getStorageSystemList();
+                StorageSystemConfig[] storageSystems = siService.getStorageSystemList();
 
                 // An empty result from the service ends the command with no output, but the
                 // finally block still logs the run time.
@@ -124,9 +120,7 @@ namespace GetTPPLUNPerformList
                     // null status throws here and sends control to the general error handler.
                     if (storageSystem.managementStatus.Equals("OK"))
                     {
-                        VolumeConfig[] volumes = null;
-
-                        volumes = siService.getVolumeList(storageSystem.addess);
+                        VolumeConfig[] volumes = siService.getVolumeList(storageSystem.addess);
 
                         if (volumes == null)
                         {
@@ -137,7 +131,7 @@ namespace GetTPPLUNPerformList
                         if (header == null)
                         {
                             //初期化
-                            IntialTPPLUNPerform(volumes, storageSystem);
+                            InitialTPPLUNPerform(volumes, storageSystem);
                             continue;
                         }
                         else
@@ -150,7 +144,7 @@ namespace GetTPPLUNPerformList
                             VolumePerformance[] volumePerformances = spService.getVolumePerformance(storageSystem.addess, header.generationId);
                             if (volumePerformances == null)
                             {
-                                IntialTPPLUNPerform(volumes,storageSystem);
+                                InitialTPPLUNPerform(volumes,storageSystem);
                                 continue;
                             }
                             else
@@ -166,49 +160,49 @@ namespace GetTPPLUNPerformList
                                         {
                                             if (volumePerformance.volumeNo == volume.number)
                                             {
-                                                VolumePerformInfo meraTPPLun = new VolumePerformInfo();
-                                                meraTPPLun.VolumeName = "[" + storageSystem.name + "] " + volume.name;
+                                                VolumePerformInfo tppLunPerformInfo = new VolumePerformInfo();
+                                                tppLunPerformInfo.VolumeName = "[" + storageSystem.name + "] " + volume.name;
                                                 // When the two timestamps are equal there is no
                                                 // interval to divide by, so the rates are reported
                                                 // as zero.
                                                 if (SampleInterval == 0)
                                                 {
-                                                    meraTPPLun.ReadIOPS = "0.00";
-                                                    meraTPPLun.WriteIOPS = "0.00";
-                                                    meraTPPLun.TotalIOPS = "0.00";
-                                                    meraTPPLun.OtherIOPS = "0.00";
-                                                    meraTPPLun.ReadThroughput = "0.00";
-                                                    meraTPPLun.WriteThroughput = "0.00";
-                                                    meraTPPLun.TotalThroughput = "0.00";
+                                                    tppLunPerformInfo.ReadIOPS = "0.00";
+                                                    tppLunPerformInfo.WriteIOPS = "0.00";
+                                                    tppLunPerformInfo.TotalIOPS = "0.00";
+                                                    tppLunPerformInfo.OtherIOPS = "0.00";
+                                                    tppLunPerformInfo.ReadThroughput = "0.00";
+                                                    tppLunPerformInfo.WriteThroughput = "0.00";
+                                                    tppLunPerformInfo.TotalThroughput = "0.00";
                                                 }
                                                 else
                                                 {
-                                                    meraTPPLun.ReadIOPS = ((Decimal)volumePerformance.readIoCount / (Decimal)SampleInterval).ToString("f2");
-                                                    meraTPPLun.WriteIOPS = ((Decimal)volumePerformance.writeIoCount / (Decimal)SampleInterval).ToString("f2");
-                                                    meraTPPLun.TotalIOPS = ((Decimal)volumePerformance.totalIoCount / (Decimal)SampleInterval).ToString("f2");
-                                                    meraTPPLun.OtherIOPS = ((Decimal)volumePerformance.otherIo / (Decimal)SampleInterval).ToString("f2");
+                                                    tppLunPerformInfo.ReadIOPS = ((Decimal)volumePerformance.readIoCount / SampleInterval).ToString("f2");
+                                                    tppLunPerformInfo.WriteIOPS = ((Decimal)volumePerformance.writeIoCount / SampleInterval).ToString("f2");
+                                                    tppLunPerformInfo.TotalIOPS = ((Decimal)volumePerformance.totalIoCount / SampleInterval).ToString("f2");
+                                                    tppLunPerformInfo.OtherIOPS = ((Decimal)volumePerformance.otherIo / SampleInterval).ToString("f2");
                                                     // Blocks are 512 bytes and the result is in MiB. For
                                                     // example, 20480 blocks over an interval of 10 gives
                                                     // 20480×512/1048576/10 = 1.00.
-                                                    meraTPPLun.ReadThroughput = (((Decimal)volumePerformance.readBlockCount * new Decimal(512)) / new Decimal(1024 * 1024) / (Decimal)SampleInterval).ToString("f2");
-                                                    meraTPPLun.WriteThroughput = (((Decimal)volumePerformance.writeBlockCount * new Decimal(512)) / new Decimal(1024 * 1024) / (Decimal)SampleInterval).ToString("f2");
-                                                    meraTPPLun.TotalThroughput = (((Decimal)volumePerformance.totalBlockCount * new Decimal(512)) / new Decimal(1024 * 1024) / (Decimal)SampleInterval).ToString("f2");
+                                                    tppLunPerformInfo.ReadThroughput = (((Decimal)volumePerformance.readBlockCount * 512) / (1024 * 1024) / SampleInterval).ToString("f2");
+                                                    tppLunPerformInfo.WriteThroughput = (((Decimal)volumePerformance.writeBlockCount * 512) / (1024 * 1024) / SampleInterval).ToString("f2");
+                                                    tppLunPerformInfo.TotalThroughput = (((Decimal)volumePerformance.totalBlockCount * 512) / (1024 * 1024) / SampleInterval).ToString("f2");
                                                 }
                                                 // Response times are the accumulated time counter
                                                 // divided by the number of operations, with a zero
                                                 // count giving "0.00". For example, 500 over 50 hits
                                                 // gives 10.00.
-                                                meraTPPLun.ReadCacheHitResponseTime = volumePerformance.readHitCount == 0 ? "0.00" : ((Decimal)volumePerformance.readHitIoTimeCounter / (Decimal)volumePerformance.readHitCount).ToString("f2");
-                                                meraTPPLun.WriteCacheHitResponseTime = volumePerformance.writeHitCount == 0 ? "0.00" : ((Decimal)volumePerformance.writeHitIoTimeCounter / (Decimal)volumePerformance.writeHitCount).ToString("f2");
-                                                meraTPPLun.ReadResponseTime = volumePerformance.readIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.readIoTimeCounter / (Decimal)volumePerformance.readIoCount).ToString("f2");
-                                                meraTPPLun.WriteResponseTime = volumePerformance.writeIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.writeIoTimeCounter / (Decimal)volumePerformance.writeIoCount).ToString("f2");
-                                                meraTPPLun.TotalResponseTime = volumePerformance.totalIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.totalIoTimeCounter / (Decimal)volumePerformance.totalIoCount).ToString("f2");
+                                                tppLunPerformInfo.ReadCacheHitResponseTime = volumePerformance.readHitCount == 0 ? "0.00" : ((Decimal)volumePerformance.readHitIoTimeCounter / volumePerformance.readHitCount).ToString("f2");
+                                                tppLunPerformInfo.WriteCacheHitResponseTime = volumePerformance.writeHitCount == 0 ? "0.00" : ((Decimal)volumePerformance.writeHitIoTimeCounter / volumePerformance.writeHitCount).ToString("f2");
+                                                tppLunPerformInfo.ReadResponseTime = volumePerformance.readIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.readIoTimeCounter / volumePerformance.readIoCount).ToString("f2");
+                                                tppLunPerformInfo.WriteResponseTime = volumePerformance.writeIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.writeIoTimeCounter / volumePerformance.writeIoCount).ToString("f2");
+                                                tppLunPerformInfo.TotalResponseTime = volumePerformance.totalIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.totalIoTimeCounter / volumePerformance.totalIoCount).ToString("f2");
                                                 // This is the percentage of reads that hit the
                                                 // cache. For example, 30 hits out of 40 reads gives
                                                 // 75.00.
-                                                meraTPPLun.ReadCacheHitRatio = volumePerformance.readIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.readHitCount / (Decimal)volumePerformance.readIoCount * 100).ToString("f2");
-                                                meraTPPLun.WriteCacheHitRatio = volumePerformance.writeIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.writeHitCount / (Decimal)volumePerformance.writeIoCount * 100).ToString("f2");
-                                                WriteObject(meraTPPLun);
+                                                tppLunPerformInfo.ReadCacheHitRatio = volumePerformance.readIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.readHitCount / volumePerformance.readIoCount * 100).ToString("f2");
+                                                tppLunPerformInfo.WriteCacheHitRatio = volumePerformance.writeIoCount == 0 ? "0.00" : ((Decimal)volumePerformance.writeHitCount / volumePerformance.writeIoCount * 100).ToString("f2");
+                                                WriteObject(tppLunPerformInfo);
                                             }
                                         }
 
@@ -222,28 +216,28 @@ namespace GetTPPLUNPerformList
             }
             catch (PipelineStoppedException pse)
             {
-                var dahetiLUNListLogFilePath = new FileStream((logPath + fileName), FileMode.Append);
+                var logStream = new FileStream((logPath + fileName), FileMode.Append);
 
-                var DahetiLUNListLogFile = new StreamWriter(dahetiLUNListLogFilePath);
+                var logWriter = new StreamWriter(logStream);
 
-                DahetiLUNListLogFile.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
-                DahetiLUNListLogFile.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " InnerException" + pse.InnerException);
-                DahetiLUNListLogFile.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message " + pse.Message);
-                DahetiLUNListLogFile.Close();
-                dahetiLUNListLogFilePath.Close();
+                logWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " PipelineStoppedException");
+                logWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " InnerException" + pse.InnerException);
+                logWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " message " + pse.Message);
+                logWriter.Close();
+                logStream.Close();
                 throw;
             }
             catch (Exception ex)
             {
-                var dahetiLUNListLogFilePath = new FileStream((logPath + fileName), FileMode.Append);
+                var logStream = new FileStream((logPath + fileName), FileMode.Append);
 
-                var DahetiLUNListLogFile = new StreamWriter(dahetiLUNListLogFilePath);
+                var logWriter = new StreamWriter(logStream);
 
-                DahetiLUNListLogFile.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Can't get TPP LUN Performance");
-                DahetiLUNListLogFile.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Error Message" + ex.ToString());
+                logWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Can't get TPP LUN Performance");
+                logWriter.WriteLine("{0,-15}{1,-20}{2,-45}", "[Error]", DateTime.Now.ToLocalTime().ToString(), " Error Message" + ex.ToString());
 
-                DahetiLUNListLogFile.Close();
-                dahetiLUNListLogFilePath.Close();
+                logWriter.Close();
+                logStream.Close();
                 throw;
             }
             finally
@@ -254,14 +248,14 @@ namespace GetTPPLUNPerformList
                 System.TimeSpan ExecTimeSpan = ExecEndTime - ExecStartTime;
                 int ExecTimeSecond = (int)ExecTimeSpan.TotalSeconds;
 
-                var dahetiLUNListLogFilePath = new FileStream((logPath + fileName), FileMode.Append);
+                var logStream = new FileStream((logPath + fileName), FileMode.Append);
 
-                var DahetiLUNListLogFile = new StreamWriter(dahetiLUNListLogFilePath);
+                var logWriter = new StreamWriter(logStream);
 
-                DahetiLUNListLogFile.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", DateTime.Now.ToLocalTime().ToString(), " The execution of TPP LUN Performacne costs", ExecTimeSecond + " sec");
+                logWriter.WriteLine("{0,-15}{1,-20}{2,-45}{3,8}", "[Information]", DateTime.Now.ToLocalTime().ToString(), " The execution of TPP LUN Performacne costs", ExecTimeSecond + " sec");
 
-                DahetiLUNListLogFile.Close();
-                dahetiLUNListLogFilePath.Close();
+                logWriter.Close();
+                logStream.Close();
             }
         }
     }
