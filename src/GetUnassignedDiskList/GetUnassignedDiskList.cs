@@ -15,9 +15,8 @@ namespace GetUnassignedDiskList {
             // Set only when no callback is registered, since a combined delegate returns only the
             // last result; the process-wide setting then applies to every HTTPS request made afterwards.
             if (ServicePointManager.ServerCertificateValidationCallback == null)
-                ServicePointManager.ServerCertificateValidationCallback =
-                  (RemoteCertificateValidationCallback)
-                  Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback, new RemoteCertificateValidationCallback(customCertificateValidation));
+                ServicePointManager.ServerCertificateValidationCallback +=
+                  new RemoteCertificateValidationCallback(customCertificateValidation);
 
         }
 
@@ -37,13 +36,13 @@ namespace GetUnassignedDiskList {
         protected override void ProcessRecord() {
             // 统计运行时间
             DateTime starttime = System.DateTime.Now;
-            RegistryKey rk1 = Registry.LocalMachine;
+            RegistryKey rootKey = Registry.LocalMachine;
 
             // API-CLI installation folder
-            RegistryKey rk2 = rk1.OpenSubKey(@"SOFTWARE\Pelvitia\ETERNUS DX API\CurrentVersion");
+            RegistryKey regKey = rootKey.OpenSubKey(@"SOFTWARE\Pelvitia\ETERNUS DX API\CurrentVersion");
             // Throws if the key or value is absent, before the log folder exists, so such a
             // failure is never written to the log.
-            string sPathName = rk2.GetValue("varPathName").ToString();
+            string sPathName = regKey.GetValue("varPathName").ToString();
 
             // Log folder
             string folderPath = sPathName+@"\var\Log";
@@ -63,12 +62,12 @@ namespace GetUnassignedDiskList {
             setSSLCertificate();
 
             // Retrieving URL of ETERNUSMgr Web API
-            string protPath = rk2.GetValue("edasport1").ToString();
-            rk2.Close();
+            string port = regKey.GetValue("edasport1").ToString();
+            regKey.Close();
             StorageInformation si = new StorageInformation();
             // The service is reached over loopback, which is what lets customCertificateValidation
             // accept its certificate.
-            si.Url = @"https://127.0.0.1:" + protPath + @"/edms/services/StorageInformation?wsdl";
+            si.Url = @"https://127.0.0.1:" + port + @"/edms/services/StorageInformation?wsdl";
 
             try {
                 StorageSystemConfig[] sts = si.getStorageSystemList();
@@ -79,7 +78,7 @@ namespace GetUnassignedDiskList {
                 foreach (StorageSystemConfig st in sts) {
                     // Arrays whose management status is anything but "OK" are skipped without a
                     // log entry.
-                    if (!(st.managementStatus.Equals(@"OK"))) {
+                    if (!(st.managementStatus.Equals("OK"))) {
                         continue;
                     }
                     DiskConfig[] dcs = si.getDiskList(st.addess);
@@ -87,7 +86,7 @@ namespace GetUnassignedDiskList {
                         continue;
                     }
                     foreach (DiskConfig dc in dcs) {
-                        UnassignedDisk Disk = new UnassignedDisk();
+                        UnassignedDisk disk = new UnassignedDisk();
                         // A linkNumber of -1 marks a disk in no RAID group; every other disk is
                         // skipped.
                         if (dc.linkNumber != -1) {
@@ -95,13 +94,13 @@ namespace GetUnassignedDiskList {
                         }
                         // For example "[DX1] Enclosure#0 Slot#3" for array DX1, enclosure 0, slot
                         // 3.
-                        Disk.ObjectName = "[" + st.name + "]" + " Enclosure#" + dc.enclosure + " Slot#" + dc.slot;
-                        Disk.State = dc.status;
-                        Disk.Type = dc.type;
-                        Disk.Speed = dc.speed;
-                        Disk.DiskSize = dc.size;
-                        Disk.StorageName = st.name;
-                        WriteObject(Disk);
+                        disk.ObjectName = "[" + st.name + "]" + " Enclosure#" + dc.enclosure + " Slot#" + dc.slot;
+                        disk.State = dc.status;
+                        disk.Type = dc.type;
+                        disk.Speed = dc.speed;
+                        disk.DiskSize = dc.size;
+                        disk.StorageName = st.name;
+                        WriteObject(disk);
 
                     }
 
